@@ -714,7 +714,7 @@ namespace LC_5000WIN
             this.comboBox_Pipe1_3_OnsokuE.Name = "comboBox_Pipe1_3_OnsokuE";
             this.comboBox_Pipe1_3_OnsokuE.Size = new System.Drawing.Size(142, 22);
             this.comboBox_Pipe1_3_OnsokuE.TabIndex = 101;
-            this.comboBox_Pipe1_3_OnsokuE.TextChanged += new System.EventHandler(this.ComboBox_Pipe1_3_KoukeiE_TextChanged);
+            this.comboBox_Pipe1_3_OnsokuE.TextChanged += new System.EventHandler(this.TextBox_Pipe1_3_OnsokuE_TextChanged);
             this.comboBox_Pipe1_3_OnsokuE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_Number_KeyPress);
             this.comboBox_Pipe1_3_OnsokuE.Validating += new System.ComponentModel.CancelEventHandler(this.ComboBox_Onsoku_Validating);
             // 

@@ -602,9 +602,9 @@ namespace LC_5000WIN
                 foreach (string pipe in caribers)
                 {
                     ComboBox pipeComboBox = (ComboBox)GetControl("comboBox_Pipe" + preampNo1 + "_" + preampNo2 + "_Zaisitu" + pipe);
-                    // A segment is checked only when its material box is shown and holds a real
-                    // material. Hidden boxes and (なし) are skipped.
-                    if (pipeComboBox != null && pipeComboBox.Visible == true && pipeComboBox.Text != NO_DATA_VALUE && pipeComboBox.Text.Length > 0)
+                    // A segment is checked only when its tab is present and its material box holds a
+                    // real material. Removed tabs, empty boxes and (なし) are skipped.
+                    if (pipeComboBox != null && pipeComboBox.Text != NO_DATA_VALUE && pipeComboBox.Text.Length > 0)
                     {
                         string caliber = ((ComboBox)GetControl("comboBox_Pipe" + preampNo1 + "_" + preampNo2 + "_Koukei" + pipe)).Text;
                         // The first gap stops the check for this pair. The outer break below then

@@ -8,6 +8,41 @@ namespace LC_5000WIN
     public partial class IndexF : Form
     {
         /// <summary>
+        /// パイプ無しを表す表示値（なし）
+        /// </summary>
+        public const string NO_DATA_VALUE = "---";
+
+        /// <summary>
+        /// リーク解析関連データ（メイン画面のデータそのもの）
+        /// </summary>
+        public LCData_Leak leak;
+
+        /// <summary>
+        /// FFT解析関連データ（メイン画面のデータそのもの）
+        /// </summary>
+        public LCData_FFT fft;
+
+        /// <summary>
+        /// ホワイトノイズ解析関連データ（メイン画面のデータそのもの）
+        /// </summary>
+        public LCData_WhiteNoise whiteNoise;
+
+        /// <summary>
+        /// 呼び出し元のメイン画面
+        /// </summary>
+        public MainF mainF;
+
+        /// <summary>
+        /// 編集中フラグ
+        /// </summary>
+        public bool IsEdited;
+
+        /// <summary>
+        /// 表示時の単位（0:m/mm 1:ft/inch）
+        /// </summary>
+        public int DataUnit;
+
+        /// <summary>
         /// コンストラクタ
         /// </summary>
         public IndexF()

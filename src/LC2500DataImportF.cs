@@ -60,6 +60,11 @@ namespace LC_5000WIN
 
         private bool CancelFlg = false;
 
+        /// <summary>
+        /// Mono の SerialPort は DataReceived を発生させないため、受信を監視して serialPort1_DataReceived を呼ぶスレッド
+        /// </summary>
+        Thread monoPoller;
+
         public LC2500DataImportF()
         {
             InitializeComponent();
@@ -195,6 +200,19 @@ namespace LC_5000WIN
                 // reply.
                 this.serialPort1.DiscardInBuffer();
 
+                if (Type.GetType("Mono.Runtime") != null && monoPoller == null)
+                {
+                    monoPoller = new Thread(() =>
+                    {
+                        while (!IsDisposed)
+                        {
+                            try { if (serialPort1.IsOpen && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null); }
+                            catch (Exception) { }
+                            Thread.Sleep(5);
+                        }
+                    }) { IsBackground = true };
+                    monoPoller.Start();
+                }
             }
             catch (Exception ex)
             {
@@ -634,7 +652,7 @@ namespace LC_5000WIN
                 else if (strArray[2] == "6400")
                     typeNumber = 7;
                 else if (strArray[2] == "12800")
-                    typeNumber = 8;
+                    typeNumber = 9;
 
                 //比較方式 ： strArray[3]
 

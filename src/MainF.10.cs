@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Media;
 using Microsoft.Reporting.WinForms;
-using LC_5000WIN.Properties;
 
 namespace LC_5000WIN
 {

@@ -519,6 +519,16 @@ namespace LC_5000WIN
         }
 
         /// <summary>
+        /// LC-2500データ取込画面を開く
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void LC2500データ取込ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new LC2500DataImportF { ParentForm = this }.Show();
+        }
+
+        /// <summary>
         /// MainFをDrag中のイベント処理
         /// </summary>
         /// <param name="sender"></param>

@@ -653,9 +653,52 @@ namespace LC_5000WIN
             {
                 CaptureTargetControl.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, CaptureTargetControl.Width, CaptureTargetControl.Height));
             }
-            // The bitmap is disposed right after SetImage.
+            // The clipboard keeps a reference to the bitmap (Mono), so it is disposed at the next copy.
             Clipboard.SetImage(bmp);
-            bmp.Dispose();
+            if (copiedBitmap != null) copiedBitmap.Dispose();
+            copiedBitmap = bmp;
+        }
+
+        /// <summary>
+        /// クリップボードにコピーしたグラフのイメージ
+        /// </summary>
+        private System.Drawing.Bitmap copiedBitmap;
+
+        /// <summary>
+        /// コントロールとその表示中の子コントロールをデバイスコンテキストに描画する
+        /// </summary>
+        /// <param name="hwnd"></param>
+        /// <param name="hdcBlt"></param>
+        /// <param name="nFlags"></param>
+        private bool PrintWindow(IntPtr hwnd, IntPtr hdcBlt, int nFlags)
+        {
+            using (Graphics g = Graphics.FromHdc(hdcBlt))
+            {
+                DrawControl(g, Control.FromHandle(hwnd), new Point(0, 0));
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// コントロールを描画し、子コントロールを奥から順に重ねて描画する
+        /// </summary>
+        private void DrawControl(Graphics g, Control control, Point offset)
+        {
+            using (Bitmap bmp = new Bitmap(Math.Max(control.Width, 1), Math.Max(control.Height, 1)))
+            {
+                control.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                g.DrawImage(bmp, offset);
+            }
+            // 枠線がある場合はクライアント領域の分だけずらす
+            int border = (control.Width - control.ClientSize.Width) / 2;
+            for (int i = control.Controls.Count - 1; i >= 0; i--)
+            {
+                Control child = control.Controls[i];
+                if (child.Visible)
+                {
+                    DrawControl(g, child, new Point(offset.X + border + child.Left, offset.Y + border + child.Top));
+                }
+            }
         }
 
         /// <summary>

@@ -414,6 +414,61 @@ namespace LC_5000WIN
             }
         }
 
+        /// <summary>
+        /// FFTグラフのマウスアップ（カーソル移動後の値表示）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void fftChart_MouseUp(object sender, MouseEventArgs e)
+        {
+            prevChart = (Chart)sender;
+            fftChartAnnotation(prevChart);
+        }
+
+        /// <summary>
+        /// FFTグラフのカーソル位置の周波数とレベルをステータスバーに表示する
+        /// 1：プレアンプ番号、2：周波数、3：レベル
+        /// </summary>
+        /// <param name="chart"></param>
+        private void fftChartAnnotation(Chart chart)
+        {
+            if (chart.Annotations.Count > 0)
+            {
+                double x = chart.Annotations[0].X;
+                if (chart.ChartAreas[0].AxisX.Maximum < x)
+                {
+                    chart.Annotations[0].X = chart.ChartAreas[0].AxisX.Maximum;
+                    x = chart.ChartAreas[0].AxisX.Maximum;
+                }
+                if (chart.ChartAreas[0].AxisX.Minimum > x)
+                {
+                    chart.Annotations[0].X = chart.ChartAreas[0].AxisX.Minimum;
+                    x = chart.ChartAreas[0].AxisX.Minimum;
+                }
+
+                // グラフ名の最後の文字がプレアンプ番号、その区間の周波数レンジから点の位置を求める
+                string preampNo = chart.Name.Substring(chart.Name.Length - 1);
+                double range = 5000;
+                foreach (LCData_FFTDataSection section in fft.fftDataSections)
+                {
+                    if (section.fftInfo.INDEX_BLUE.Substring(6, 1) == preampNo)
+                    {
+                        range = section.fftInfo.Freq_Range == 1 ? 2500 : section.fftInfo.Freq_Range == 2 ? 1000 : 5000;
+                    }
+                }
+                DataPointCollection points = chart.Series[0].Points;
+                int i = Math.Min((int)Math.Round(x * points.Count / range), points.Count - 1);
+
+                toolStripStatusLabel1.Text = preampNo;
+                toolStripStatusLabel2.Text = x.ToString("F1") + "Hz";
+                toolStripStatusLabel3.Text = points[i].YValues[0].ToString("F1") + "dB";
+                toolStripStatusLabel4.Text = "";
+                toolStripStatusLabel5.Text = "";
+                toolStripStatusLabel6.Text = "";
+                toolStripStatusLabel7.Text = "";
+            }
+        }
+
         private void SetAnnotationLabel(string text3, string text5, string text7)
         {
             // 単位の設定によって表記を変更する
@@ -597,7 +652,11 @@ namespace LC_5000WIN
                     Chart ch = (Chart)c;
                     //注釈が存在するかどうか
 
-                    if (ch.Annotations.Count > 0)
+                    if (ch.Annotations.Count > 0 && this.fft != null)
+                    {
+                        fftChartAnnotation(ch);
+                    }
+                    else if (ch.Annotations.Count > 0)
                     {
                         CalcAnoValue(ref ch);
                     }

@@ -44,6 +44,16 @@ namespace LC_5000WIN
         public string LC2500DataReadingName { get; set; }
         public string DataFileName { get; set; }
 
+        private int[] Exrates;              //タブ毎の縦軸拡大率
+        private int[] WidthExrates;         //タブ毎の横軸拡大率
+        private int[] ZenChartExrates;      //全体表示グラフ毎の縦軸拡大率
+        private int[] ZenYzoomArray;        //全体表示グラフ毎のファイルの縦軸拡大率
+        private int[] YzoomArray;           //タブ毎のファイルの縦軸拡大率
+        private bool[] TabpageDisplayeds;   //タブ表示済み
+        private Control CaptureTargetControl;   //グラフコピーの対象
+        private Chart prevChart;            //最後にカーソルを動かしたFFTグラフ
+        private string DataFileType;        //"Leak"、"FFT"、"WhiteNoise"
+
         /// <summary>
         /// メイン画面インスタンス化
         /// </summary>
@@ -537,9 +547,9 @@ namespace LC_5000WIN
                             ////判定結果
                             if (dataGridView.Name.Contains("Result") && dataGridView.Name.Contains(LeakChartList[i]))
                             {
-                                // The zoom passed is ZenYzoomArray[i] + 1, using the section index
-                                // i, not the ZenChartName2Num mapping.
-                                ResultGridViewDisp(ref dataGridView, ZenYzoomArray[i] + 1, ref tdArray[i], correlationSections[i]);
+                                // The zoom passed is the file's zoom of this pair plus 1, found
+                                // through the same ZenChartName2Num mapping it was stored under.
+                                ResultGridViewDisp(ref dataGridView, ZenYzoomArray[ZenChartName2Num(LeakChartList[i].Replace('_', '-'))] + 1, ref tdArray[i], correlationSections[i]);
                             }
                             //情報
                             if (dataGridView.Name.Contains("Info") && dataGridView.Name.Contains(LeakChartList[i]))
@@ -692,48 +702,7 @@ namespace LC_5000WIN
                             {
                                 ChartPaint(ref chart, fftDataSections[i]);
                             }
-                            // The axis-limit labels are placed as fractions of the chart size,
-                            // with a vertical position chosen by layout. For example, a
-                            // 400-pixel-high chart using 0.946 puts them at y = 378. They are then
-                            // hidden.
-                            foreach (Control label in controls)
-                            {
-                                if (label.GetType().Equals(typeof(Label)))
-                                {
-                                    Label fftlabel = (Label)label;
-                                    double yLabelPos = 0;
-                                    if (chart.Name.Contains("Zen2"))
-                                    {
-                                        yLabelPos = YlabelPosZen2;
-                                    }
-                                    else if (chart.Name.Contains("Zen3"))
-                                    {
-                                        yLabelPos = YlabelPosZen3;
-                                    }
-                                    else if (chart.Name.Contains("Zen4"))
-                                    {
-                                        yLabelPos = YlabelPosZen4_1;
-                                    }
-                                    else
-                                    {
-                                        yLabelPos = YlabelPos;
-                                    }
-                                    if (fftlabel.Name.Contains("Minimum"))
-                                    {
-                                        //minimum
-                                        fftlabel.Text = chart.ChartAreas[0].AxisX.Minimum.ToString();
-                                        fftlabel.Location = new Point((int)(chart.Size.Width * XlabelMinPos), (int)(chart.Size.Height * yLabelPos));
-                                        fftlabel.Visible = false;
-                                    }
-                                    else if (fftlabel.Name.Contains("Maximum"))
-                                    {
-                                        //maximun
-                                        fftlabel.Text = chart.ChartAreas[0].AxisX.Maximum.ToString();
-                                        fftlabel.Location = new Point((int)(chart.Size.Width * XlabelMaxPos), (int)(chart.Size.Height * yLabelPos));
-                                        fftlabel.Visible = false;
-                                    }
-                                }
-                            }
+                            LabelLocationChange(chart, controls);
                         }
                         if (control.GetType().Equals(typeof(DataGridView)))
                         {
@@ -754,6 +723,57 @@ namespace LC_5000WIN
                                 }
                             }
                         }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// FFTグラフの横軸最小・最大ラベルの位置と表示を変更する
+        /// </summary>
+        /// <param name="chart"></param>
+        /// <param name="controls"></param>
+        private void LabelLocationChange(Chart chart, Control[] controls)
+        {
+            // The axis-limit labels are placed as fractions of the chart size,
+            // with a vertical position chosen by layout. For example, a
+            // 400-pixel-high chart using 0.946 puts them at y = 378. They are then
+            // hidden.
+            foreach (Control label in controls)
+            {
+                if (label.GetType().Equals(typeof(Label)))
+                {
+                    Label fftlabel = (Label)label;
+                    double yLabelPos = 0;
+                    if (chart.Name.Contains("Zen2"))
+                    {
+                        yLabelPos = YlabelPosZen2;
+                    }
+                    else if (chart.Name.Contains("Zen3"))
+                    {
+                        yLabelPos = YlabelPosZen3;
+                    }
+                    else if (chart.Name.Contains("Zen4"))
+                    {
+                        yLabelPos = YlabelPosZen4_1;
+                    }
+                    else
+                    {
+                        yLabelPos = YlabelPos;
+                    }
+                    if (fftlabel.Name.Contains("Minimum"))
+                    {
+                        //minimum
+                        fftlabel.Text = chart.ChartAreas[0].AxisX.Minimum.ToString();
+                        fftlabel.Location = new Point((int)(chart.Size.Width * XlabelMinPos), (int)(chart.Size.Height * yLabelPos));
+                        fftlabel.Visible = false;
+                    }
+                    else if (fftlabel.Name.Contains("Maximum"))
+                    {
+                        //maximun
+                        fftlabel.Text = chart.ChartAreas[0].AxisX.Maximum.ToString();
+                        fftlabel.Location = new Point((int)(chart.Size.Width * XlabelMaxPos), (int)(chart.Size.Height * yLabelPos));
+                        fftlabel.Visible = false;
                     }
                 }
             }
@@ -902,7 +922,7 @@ namespace LC_5000WIN
                     plotX = 12800;
                     break;
                 default:
-                    MultiLanguageMessagebox.MessageboxShow(MessageList.諸元レンジ範囲内にありません,Language.messageLists);
+                    MultiLanguageMessagebox.MessageboxShow(11,Language.messageLists); // 諸元レンジ範囲内にありません
                     break;
             }
         }

@@ -802,5 +802,74 @@ namespace LC_5000WIN
             return returnInfo;
         }
         #endregion
+
+        /// <summary>
+        /// データのテキスト出力（インデックス情報＋データ）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void データのテキスト出力TToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string filepath = ExportFileName("Text(*.txt)|*.txt", ".txt");
+            if (filepath == null)
+                return;
+
+            //インデックス情報（項目名<TAB>値）。ホワイトノイズは表示中の情報欄から取る
+            StringBuilder sb = new StringBuilder();
+            string[,] indexInfo = leak != null ? Makeindexinfo(ref leak) : fft != null ? Makeindexinfo(ref fft) : new string[0, 2];
+            for (int i = 0; i < indexInfo.GetLength(0); i++)
+            {
+                if (indexInfo[i, 0] != null)
+                    sb.Append(indexInfo[i, 0] + "\t" + indexInfo[i, 1] + "\r\n");
+            }
+            if (whiteNoise != null)
+            {
+                foreach (DataGridView dgv in GetAllControls(tabControl1.SelectedTab).OfType<DataGridView>().Where(x => x.Name.Contains("Info")))
+                {
+                    foreach (DataGridViewRow row in dgv.Rows)
+                        sb.Append(row.Cells[0].Value + "\t" + row.Cells[1].Value + "\r\n");
+                }
+            }
+
+            if (leak != null)
+                leak.TextExport(filepath, sb);
+            else if (fft != null)
+                fft.TextExport(filepath, sb);
+            else if (whiteNoise != null)
+                whiteNoise.TextExport(filepath, sb);
+        }
+
+        /// <summary>
+        /// データのCSV出力
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void データのCSV出力CToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string filepath = ExportFileName("CSV(*.csv)|*.csv", ".csv");
+            if (filepath == null)
+                return;
+
+            if (leak != null)
+                leak.CSVExport(filepath);
+            else if (fft != null)
+                fft.CSVExport(filepath);
+            else if (whiteNoise != null)
+                whiteNoise.CSVExport(filepath);
+        }
+
+        /// <summary>
+        /// 出力先ファイル名を選ぶ（キャンセル時はnull）
+        /// </summary>
+        private string ExportFileName(string filter, string extension)
+        {
+            SaveFileDialog FileDialog = new SaveFileDialog
+            {
+                FileName = System.IO.Path.GetFileNameWithoutExtension(DataFileName) + extension,
+                Filter = filter,
+                RestoreDirectory = true
+            };
+            return FileDialog.ShowDialog() == DialogResult.OK ? FileDialog.FileName : null;
+        }
     }
 }
