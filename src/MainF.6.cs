@@ -122,7 +122,7 @@ namespace LC_5000WIN
                 // Files in the ApplicationData\LC5000 folder get the analysis-kind title plus
                 // LC2500DataReadingName instead of their path. Any extension other than .LC5 there
                 // is titled as FFT.
-                if (Path.GetDirectoryName(filepath) == Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\LC5000")
+                if (Path.GetDirectoryName(filepath.Replace('\\', Path.DirectorySeparatorChar)) == Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LC5000"))
                 {
                     if (extension.Equals(".LC5"))
                     {

@@ -34,6 +34,7 @@ namespace LC_5000WIN
                 tabControl1.Visible = true;
                 PrintSelectForm printSelectForm = new PrintSelectForm();
                 printSelectForm.mainF = this;
+                PrintSelectFormReturn = false;
                 printSelectForm.ShowDialog();
                 // PrintSelectForm sets PrintSelectFormReturn through its mainF reference. If that
                 // is false, nothing is exported or previewed.
@@ -145,7 +146,7 @@ namespace LC_5000WIN
             string dataFolder = "";
             // No file name line is added for data files stored directly in ApplicationData\LC5000.
             // Any other folder adds a new line and the file name to every title.
-            if (Path.GetDirectoryName(DataFileName) == Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LC5000")
+            if (Path.GetDirectoryName(DataFileName.Replace('\\', Path.DirectorySeparatorChar)) == Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LC5000"))
             {
                 dataFolder = "";
             }

@@ -129,7 +129,7 @@ namespace LC_5000WIN
                 mainF.PrintTarget = true; // 印刷対象
             }
             // Only the two buttons write PrintSelectFormReturn. Closing the window any other way
-            // leaves its earlier value.
+            // leaves the false that MainF sets before showing this form.
             mainF.PrintSelectFormReturn = true;
             this.Close();
 

@@ -2,6 +2,7 @@
 // No report definition is read; the report name decides the layout: graphs when it has "chart", tables when it
 // has "_index", one page group per pair for "_<N>p" names (numbered data sets), titles from DataSet_Title.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -14,7 +15,7 @@ namespace Microsoft.Reporting.WinForms
     internal sealed class ReportRenderer
     {
         private const int PageWidth = 827, PageHeight = 1169, Margin = 40;
-        private readonly System.Collections.Generic.List<Bitmap> pages = new System.Collections.Generic.List<Bitmap>();
+        private readonly List<Bitmap> pages = new List<Bitmap>();
         private readonly Font font, titleFont;
         private Graphics g;
         private int y;

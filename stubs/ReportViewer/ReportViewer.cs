@@ -135,7 +135,9 @@ namespace Microsoft.Reporting.WinForms
 
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
         {
-            e.Graphics.DrawImage(pages[printPage], e.PageBounds);
+            Bitmap page = pages[printPage];
+            float scale = Math.Min((float)e.PageBounds.Width / page.Width, (float)e.PageBounds.Height / page.Height);
+            e.Graphics.DrawImage(page, 0, 0, page.Width * scale, page.Height * scale);
             printPage++;
             e.HasMorePages = printPage < pages.Length;
         }

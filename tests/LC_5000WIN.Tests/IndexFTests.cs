@@ -17,6 +17,8 @@ namespace LC_5000WIN.Tests
 
         private static Exception failure;
 
+        private static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
+
         public IndexFTests()
         {
             TestEnv.Init();
@@ -25,6 +27,16 @@ namespace LC_5000WIN.Tests
 
         public void Dispose()
         {
+            CloseAll();
+        }
+
+        /// <summary>
+        /// 残ったタイマーを止め、開いている画面を全て閉じる
+        /// </summary>
+        internal static void CloseAll()
+        {
+            timers.ForEach(t => t.Dispose());
+            timers.Clear();
             foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray())
             {
                 if (form is MainF main)
@@ -54,7 +66,7 @@ namespace LC_5000WIN.Tests
                         INDEX_BLUE_RED = ("INDEX " + pair).PadRight(16, '\0'), PIPE1 = "DIP".PadRight(12, '\0'),
                         CALIBER1 = 1500, VELOCITY1 = 12000, DISTANCE1 = 10000, Site_No = "S-01".PadRight(32, '\0')
                     }),
-                    correlationData = Blank(new LCData_CorrelationData { DATA_BLUE_RED_num = n, CRData = new int[n] })
+                    correlationData = Blank(new LCData_CorrelationData { DATA_BLUE_RED_index = ("DATA " + pair).PadRight(16, '\0'), DATA_BLUE_RED_num = n, CRData = new int[n] })
                 }).ToArray()
             };
             string path = Path.Combine(Dir, name + ".LC5");
@@ -74,12 +86,12 @@ namespace LC_5000WIN.Tests
             return item;
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
+        internal static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private static string Message(int no)
+        internal static string Message(int no)
         {
             return Language.messageLists.First(m => m.messageNo == no).messageText;
         }
@@ -90,6 +102,7 @@ namespace LC_5000WIN.Tests
         private static void WhenOpen(Func<Form, bool> match, Action<Form> action)
         {
             var timer = new Timer { Interval = 100 };
+            timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
@@ -113,7 +126,7 @@ namespace LC_5000WIN.Tests
         /// <summary>
         /// 次に開くメッセージボックスに answer で答え、その本文を返す関数を返す
         /// </summary>
-        private static Func<string> Answer(DialogResult answer)
+        internal static Func<string> Answer(DialogResult answer)
         {
             string text = null;
             WhenOpen(f => f.GetType().Name == "MessageBoxForm", f =>
@@ -125,18 +138,27 @@ namespace LC_5000WIN.Tests
         }
 
         /// <summary>
-        /// メイン画面を表示し、編集メニューからインデックス編集画面を開いて edit で操作する
+        /// 起動時と同じくファイルを渡してメイン画面を表示し、メニュー項目から開いたモーダル画面 T を edit で操作する
         /// </summary>
-        private static MainF EditIndex(string file, Action<IndexF> edit)
+        internal static MainF OpenDialog<T>(string file, string menuItem, Action<T> edit) where T : Form
         {
             var main = new MainF { DataFileName = file };
             main.Show();
             Application.DoEvents();
-            WhenOpen(f => f is IndexF, f => edit((IndexF)f));
-            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>())
-                .First(i => i.Name == "インデックスの編集ToolStripMenuItem1").PerformClick();
+            WhenOpen(f => f is T, f => edit((T)f));
+            Click(main, menuItem);
             Rethrow();
             return main;
+        }
+
+        private static MainF EditIndex(string file, Action<IndexF> edit)
+        {
+            return OpenDialog(file, "インデックスの編集EToolStripMenuItem1", edit);
+        }
+
+        internal static void Click(MainF main, string menuItem)
+        {
+            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == menuItem).PerformClick();
         }
 
         /// <summary>
@@ -214,11 +236,12 @@ namespace LC_5000WIN.Tests
                 Assert.Equal("SP", Find<DataGridView>(main, "dataGridView_1_2_Pipe")[1, 0].Value);
             }
             var closeAsked = Answer(DialogResult.No);
-            main.Close();
+            Click(main, "データを閉じるCToolStripMenuItem");
             Assert.Contains(Message(10), closeAsked());
-            Assert.False(main.IsDisposed);
-            ((ToolStrip)main.Controls.Find("toolStrip1", true)[0]).Items["toolStripButton2"].PerformClick();
-            main.Close();
+            Assert.True(main.Visible);
+            Click(main, "上書き保存SToolStripMenuItem");
+            Click(main, "データを閉じるCToolStripMenuItem");
+            Assert.True(main.IsDisposed);
 
             var reopened = new MainF { DataFileName = file };
             reopened.Show();

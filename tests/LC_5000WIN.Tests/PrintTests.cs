@@ -19,6 +19,11 @@ namespace LC_5000WIN.Tests
         public PrintTests()
         {
             TestEnv.Init();
+            // MainFTests と IndexFTests のサンプルファイル作成が書くフォルダ
+            foreach (string dir in new[] { "LC5000_MainFTests", "LC5000_IndexFTests" })
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), dir));
+            }
         }
 
         public void Dispose()
@@ -32,18 +37,6 @@ namespace LC_5000WIN.Tests
         }
 
         #region 画面操作
-        /// <summary>
-        /// 4ch（6ペア）の.LC5をプログラムのfileExportで書く
-        /// </summary>
-        private static string MakeLC5(string name)
-        {
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LC5000_PrintTests_" + name + ".LC5");
-            var leak = (LCData_Leak)typeof(LeakTests).GetMethod("MakeLeak", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { new byte[] { 1, 1, 1, 1 }, 400 });
-            leak.fileExport(path);
-            return path;
-        }
-
         private static MainF Open(string file)
         {
             var form = new MainF { DataFileName = file };
@@ -63,7 +56,7 @@ namespace LC_5000WIN.Tests
         }
 
         /// <summary>
-        /// 印刷ボタンを押す。印刷選択画面では一覧（true）か詳細（false）を選んでOK、null ならキャンセル。開いたプレビューのレポートを返す
+        /// 印刷ボタンを押す。印刷選択画面では一覧（true）か詳細（false）を選んでOK、null なら選ばずに閉じる。開いたプレビューのレポートを返す
         /// </summary>
         private static LocalReport Print(MainF form, bool? overview)
         {
@@ -75,8 +68,13 @@ namespace LC_5000WIN.Tests
                 {
                     if (dialog is PrintSelectForm)
                     {
-                        Find<RadioButton>(dialog, overview == false ? "radioButton_Detail" : "radioButton_All").Checked = true;
-                        Find<Button>(dialog, overview == null ? "button2" : "button1").PerformClick();
+                        if (overview == null)
+                        {
+                            dialog.Close();
+                            continue;
+                        }
+                        Find<RadioButton>(dialog, overview.Value ? "radioButton_All" : "radioButton_Detail").Checked = true;
+                        Find<Button>(dialog, "button1").PerformClick();
                     }
                     else if (dialog is PrintPrevForm)
                     {
@@ -110,17 +108,17 @@ namespace LC_5000WIN.Tests
         [Fact]
         public void J14_DetailPrintFromTheOverviewHandsOneChartTitleAndTableSetPerPairToThePreview()
         {
-            var form = Open(MakeLC5("detail"));
+            var form = Open(IndexFTests.MakeLC5("printdetail"));
 
             LocalReport report = Print(form, false);
 
-            Assert.Equal("LC_5000WIN.Report_chart1_6p_index.rdlc", report.ReportEmbeddedResource);
+            Assert.Equal("LC_5000WIN.Report_chart1_3p_index.rdlc", report.ReportEmbeddedResource);
             Assert.True(report.EnableExternalImages);
             DataRow paths = Table(report, "DataSet_Report_ChartPath").Rows[0];
             DataRow titles = Table(report, "DataSet_Title").Rows[0];
             TabPage[] pairs = Find<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Skip(1).ToArray();
-            Assert.Equal(6, pairs.Length);
-            for (int k = 1; k <= 6; k++)
+            Assert.Equal(3, pairs.Length);
+            for (int k = 1; k <= 3; k++)
             {
                 string pair = pairs[k - 1].Name.Replace("tabPage", "");
                 using (Image image = Image.FromFile(new Uri((string)paths["ChartPath" + k]).LocalPath))
@@ -139,8 +137,8 @@ namespace LC_5000WIN.Tests
         }
 
         [Theory]
-        [InlineData("LC5", 0, 0, true, false, "Report_chart6_index", "ChartPath,Pipe,Index,Title")]
-        [InlineData("LC5", 1, 0, false, false, "Report_chart1_6p", "ChartPath,Title")]
+        [InlineData("LC5", 0, 0, true, false, "Report_chart3_index", "ChartPath,Pipe,Index,Title")]
+        [InlineData("LC5", 1, 0, false, false, "Report_chart1_3p", "ChartPath,Title")]
         [InlineData("LC5", 2, 0, true, false, "Report_ichiran_index", "ChartPath,Pipe,Index,Title")]
         [InlineData("LC5", 0, 1, null, false, "Report_chart1_index", "ChartPath,Pipe,Index,Result,Title")]
         [InlineData("FFT5", 1, 0, true, false, "Report_chart4_FFT", "ChartPath,Title")]
@@ -150,7 +148,7 @@ namespace LC_5000WIN.Tests
         [InlineData("WHN5", 2, 0, null, false, "Report_index", "ChartPath,Pipe,Index,Result,Title")]
         public void ReportNameAndDataSetsFollowTheFileTheTabThePrintModeAndTheLanguage(string kind, int indexPrint, int tab, bool? overview, bool chinese, string name, string sets)
         {
-            var form = Open(kind == "LC5" ? MakeLC5("rule") : kind == "FFT5" ? MainFTests.MakeFFT5("printrule", 4) : MainFTests.MakeWHN5("printrule"));
+            var form = Open(kind == "LC5" ? IndexFTests.MakeLC5("printrule") : kind == "FFT5" ? MainFTests.MakeFFT5("printrule", 4) : MainFTests.MakeWHN5("printrule"));
             Find<TabControl>(form, "tabControl1").SelectedIndex = tab;
             AppSetting.Index_Print = indexPrint;
             AppSetting.Language = chinese ? "Chinese" : "Japanese";
@@ -162,10 +160,28 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void CancelInThePrintSelectionOpensNoPreview()
+        public void TitlesNameTheFileExceptForDataInTheApplicationFolder()
+        {
+            string file = MainFTests.MakeWHN5("printtitle");
+            string appFile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LC5000", "printtitle.WHN5");
+            System.IO.File.Copy(file, appFile, true);
+            try
+            {
+                Assert.EndsWith("\r\nprinttitle.WHN5", (string)Table(Print(Open(file), null), "DataSet_Title").Rows[0]["Title1_Value"]);
+                Assert.DoesNotContain("\r\n", (string)Table(Print(Open(appFile), null), "DataSet_Title").Rows[0]["Title1_Value"]);
+            }
+            finally
+            {
+                System.IO.File.Delete(appFile);
+            }
+        }
+
+        [Fact]
+        public void ClosingThePrintSelectionOpensNoPreviewEvenAfterAnEarlierPrint()
         {
             var form = Open(MainFTests.MakeFFT5("printcancel", 2));
 
+            Assert.NotNull(Print(form, true));
             Assert.Null(Print(form, null));
         }
 
@@ -182,11 +198,11 @@ namespace LC_5000WIN.Tests
             Assert.Equal(info[0, 0].Value + "\t" + info[1, 0].Value, lines[1]);
             Assert.Equal(result[0, 0].Value + "\t" + result[1, 0].Value, lines[info.RowCount + 3]);
 
+            // Mono のクリップボードは同じプロセスへ画像を返さないので、クリップボードに渡したビットマップを見る
             MenuItem(form, "表示グラフのコピーDToolStripMenuItem").PerformClick();
-            using (Image image = Clipboard.GetImage())
-            {
-                Assert.Equal(Find<Chart>(form, "chart_1_2").Size, image.Size);
-            }
+            Assert.True(Clipboard.ContainsImage());
+            var image = (Bitmap)typeof(MainF).GetField("copiedBitmap", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.Equal(Find<Chart>(form, "chart_1_2").Size, image.Size);
         }
     }
 }
