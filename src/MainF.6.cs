@@ -96,7 +96,8 @@ namespace LC_5000WIN
             string extension;
 
             // パラメータによるファイルからの直接起動を判定し、プロパティにセットする。
-            if (DataFileName == null)
+            // データ未表示の画面では、開けなかった前回のファイル名を残さずに置き換える。
+            if (DataFileName == null || !mainpanel.Visible)
             {
                 DataFileName = filepath;
             }

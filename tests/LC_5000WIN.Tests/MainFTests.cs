@@ -290,7 +290,9 @@ namespace LC_5000WIN.Tests
             var closed = CloseMessageBoxes();
 
             Assert.False(empty.SetData(Path.Combine(Dir, "note.txt")));
+            Assert.True(empty.SetData(MakeWHN5("after")));
             Assert.Contains(Language.messageLists.First(m => m.messageNo == 2).messageText, closed());
+            Assert.EndsWith("after.WHN5", empty.DataFileName);
             var form = Open(MakeWHN5("first"));
             Assert.True(form.SetData(MakeFFT5("second", 2)));
             Application.DoEvents();
