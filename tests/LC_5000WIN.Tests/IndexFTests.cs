@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static LC_5000WIN.TestEnv;
 
 namespace LC_5000WIN.Tests
 {
@@ -84,11 +85,6 @@ namespace LC_5000WIN.Tests
                 p.SetValue(item, p.PropertyType == typeof(string) ? (object)new string('\0', 2048) : new byte[4]);
             }
             return item;
-        }
-
-        internal static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         internal static string Message(int no)

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
+using static LC_5000WIN.TestEnv;
 
 namespace LC_5000WIN.Tests
 {
@@ -14,11 +15,6 @@ namespace LC_5000WIN.Tests
     /// </summary>
     public class InfraTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
         /// <summary>
         /// 設定ファイルの言語を変えて起動時の読込をやり直し、終わったら初期状態に戻す
         /// </summary>

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
+using static LC_5000WIN.TestEnv;
 
 namespace LC_5000WIN.Tests
 {
@@ -130,22 +131,6 @@ namespace LC_5000WIN.Tests
         #endregion
 
         #region 画面操作
-        /// <summary>
-        /// 起動時と同じくファイル名を渡してメイン画面を表示する
-        /// </summary>
-        private static MainF Open(string file)
-        {
-            var form = new MainF { DataFileName = file };
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static TabControl Tabs(MainF form)
         {
             return Find<TabControl>(form, "tabControl1");
@@ -159,11 +144,6 @@ namespace LC_5000WIN.Tests
         private static ToolStripItem Button(MainF form, int no)
         {
             return Find<ToolStrip>(form, "toolStrip1").Items["toolStripButton" + no];
-        }
-
-        private static ToolStripItem MenuItem(MainF form, string name)
-        {
-            return form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == name);
         }
 
         private static string Status(MainF form, int no)

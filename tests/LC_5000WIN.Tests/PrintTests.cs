@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static LC_5000WIN.TestEnv;
 
 namespace LC_5000WIN.Tests
 {
@@ -37,24 +38,6 @@ namespace LC_5000WIN.Tests
         }
 
         #region 画面操作
-        private static MainF Open(string file)
-        {
-            var form = new MainF { DataFileName = file };
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        private static ToolStripItem MenuItem(MainF form, string name)
-        {
-            return form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == name);
-        }
-
         /// <summary>
         /// 印刷ボタンを押す。印刷選択画面では一覧（true）か詳細（false）を選んでOK、null なら選ばずに閉じる。開いたプレビューのレポートを返す
         /// </summary>

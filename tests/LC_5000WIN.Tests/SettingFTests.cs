@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static LC_5000WIN.Tests.IndexFTests;
+using static LC_5000WIN.TestEnv;
 
 namespace LC_5000WIN.Tests
 {

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 
 // 設定・言語は静的データなので、テストは順に実行する
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -26,6 +28,27 @@ namespace LC_5000WIN
                 Program.LoadData();
                 initialized = true;
             }
+        }
+
+        /// <summary>
+        /// 起動時と同じくファイル名を渡してメイン画面を表示する
+        /// </summary>
+        public static MainF Open(string file)
+        {
+            var form = new MainF { DataFileName = file };
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static ToolStripItem MenuItem(MainF form, string name)
+        {
+            return form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == name);
         }
     }
 }
