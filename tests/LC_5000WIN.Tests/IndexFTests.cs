@@ -14,7 +14,7 @@ namespace LC_5000WIN.Tests
     [Collection("Forms")]
     public class IndexFTests : IDisposable
     {
-        private static readonly string Dir = Path.Combine(Path.GetTempPath(), "LC5000_IndexFTests");
+        private static readonly string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "LC5000_IndexFTests")).FullName;
 
         private static Exception failure;
 
@@ -23,7 +23,6 @@ namespace LC_5000WIN.Tests
         public IndexFTests()
         {
             TestEnv.Init();
-            Directory.CreateDirectory(Dir);
         }
 
         public void Dispose()
@@ -141,9 +140,11 @@ namespace LC_5000WIN.Tests
             var main = new MainF { DataFileName = file };
             main.Show();
             Application.DoEvents();
-            WhenOpen(f => f is T, f => edit((T)f));
+            bool opened = false;
+            WhenOpen(f => f is T, f => { opened = true; edit((T)f); });
             Click(main, menuItem);
             Rethrow();
+            Assert.True(opened, typeof(T).Name + " did not open");
             return main;
         }
 

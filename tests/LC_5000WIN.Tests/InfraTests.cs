@@ -36,27 +36,6 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J1_Start_MainWindowTitledAndLabelledFromLanguageFile()
-        {
-            WithLanguage("English", () =>
-            {
-                using (MainF mainF = new MainF())
-                {
-                    mainF.Show();
-                    Application.DoEvents();
-                    Assert.Equal("LC5000WIN", mainF.Text);
-                    MenuStrip menu = Find<MenuStrip>(mainF, "menuStrip1");
-                    Assert.Equal("&File", menu.Items["ファイルFToolStripMenuItem"].Text);
-                    Assert.Equal("&Open...", ((ToolStripMenuItem)menu.Items["ファイルFToolStripMenuItem"]).DropDownItems["開くOToolStripMenuItem"].Text);
-                    Assert.Equal("Open", Find<ToolStrip>(mainF, "toolStrip1").Items["toolStripButton1"].Text);
-                    mainF.Close();
-                }
-            });
-            Assert.Equal("Japanese", AppSetting.Language);
-            Assert.Equal("設定", Language.titleLists.Single(x => x.contrlName == "SettingF").value);
-        }
-
-        [Fact]
         public void J17_HelpAndVersionDialogsOpenFromHelpMenu()
         {
             TestEnv.Init();

@@ -16,16 +16,24 @@ namespace LC_5000WIN.Tests
     [Collection("Forms")]
     public class MainFTests : IDisposable
     {
-        private static readonly string Dir = Path.Combine(Path.GetTempPath(), "LC5000_MainFTests");
+        /// <summary>
+        /// サンプルファイルのフォルダ（どのテストクラスから先に使われても作られている）
+        /// </summary>
+        private static readonly string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "LC5000_MainFTests")).FullName;
+
+        /// <summary>
+        /// メッセージボックスを閉じるタイマー（アサーションが失敗しても後のテストの画面を閉じないよう、終わりに止める）
+        /// </summary>
+        private Timer messageBoxCloser;
 
         public MainFTests()
         {
             TestEnv.Init();
-            Directory.CreateDirectory(Dir);
         }
 
         public void Dispose()
         {
+            messageBoxCloser?.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 form.Close();
@@ -169,10 +177,10 @@ namespace LC_5000WIN.Tests
         /// <summary>
         /// 開いているメッセージボックスを閉じるタイマーを動かし、閉じたときのテキストを返す
         /// </summary>
-        private static Func<string> CloseMessageBoxes()
+        private Func<string> CloseMessageBoxes()
         {
             string text = null;
-            var timer = new Timer { Interval = 200 };
+            var timer = messageBoxCloser = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !(f is MainF)).ToArray())

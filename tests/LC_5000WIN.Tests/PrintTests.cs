@@ -20,11 +20,6 @@ namespace LC_5000WIN.Tests
         public PrintTests()
         {
             TestEnv.Init();
-            // MainFTests と IndexFTests のサンプルファイル作成が書くフォルダ
-            foreach (string dir in new[] { "LC5000_MainFTests", "LC5000_IndexFTests" })
-            {
-                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), dir));
-            }
         }
 
         public void Dispose()
