@@ -1245,12 +1245,12 @@ namespace LC_5000WIN
 
             string LCTextData = System.Text.Encoding.UTF8.GetString(bs, 0, bs.Length);
             string[] LCTDs = null;
-            string[] KaigyoDelim = new string[] { System.Environment.NewLine };
+            string[] KaigyoDelim = new string[] { "\r\n" };
 
 
-            // Splitting is tried on the platform newline first, then a bare '\n', then a bare
+            // Splitting is tried on CRLF first, then a bare '\n', then a bare
             // '\r'. Text with no line break at all is not parsed, and no section is built.
-            if (LCTextData.IndexOf(System.Environment.NewLine) >= 0)
+            if (LCTextData.IndexOf("\r\n") >= 0)
             {
                 LCTDs = LCTextData.Split(KaigyoDelim, StringSplitOptions.None);
             }

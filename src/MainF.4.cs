@@ -117,7 +117,7 @@ namespace LC_5000WIN
             //FFT 데이터를 lineChart의 xy축에 맞게 수정
             for (int i = 0; i < size; i++)
             {
-                double dots = FFT[i] / 100;
+                double dots = FFT[i] / 100.0;
                 // Values outside the fixed -100..10 Y range are clamped to the nearest edge, so no
                 // point is drawn outside the axis.
                 if (dots >= chart.ChartAreas[0].AxisY.Maximum)
@@ -133,7 +133,7 @@ namespace LC_5000WIN
                 }
                 else
                 {
-                    series.Points.Add(new DataPoint(i == 0 ? 0.0001 : ((FFT_Range * ((double)i)) / size), (double)(FFT[i] / 100)));
+                    series.Points.Add(new DataPoint(i == 0 ? 0.0001 : ((FFT_Range * ((double)i)) / size), FFT[i] / 100.0));
                 }
             }
 

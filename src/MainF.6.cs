@@ -287,8 +287,8 @@ namespace LC_5000WIN
         /// <param name="filepath"></param>
         private bool FileExtensionIsLC5(string filepath, ref LCData_Leak leak)
         {
-            // This replaces the leak object passed in by ref, so the caller's field points to the
-            // new data even when the file is rejected.
+            // This replaces the leak object passed in by ref; a rejected file leaves the caller's
+            // field empty.
             leak = new LCData_Leak();
             leak.dataImport(filepath);
             var finf = leak.fileInfo;
@@ -305,6 +305,7 @@ namespace LC_5000WIN
             {
                 // 現在のプログラム（LC7000対応してないバージョン）では開けない
                 MultiLanguageMessagebox.MessageboxShow(3, Language.messageLists);
+                leak = null;
                 return false;
             }
 
@@ -383,6 +384,7 @@ namespace LC_5000WIN
             {
                 // 現在のプログラム（LC7000対応してないバージョン）では開けない
                 MultiLanguageMessagebox.MessageboxShow(3, Language.messageLists);
+                leak = null;
                 return false;
             }
 

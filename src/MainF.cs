@@ -608,13 +608,13 @@ namespace LC_5000WIN
                         }
                     }
                 }
-                // Zoom is rebuilt by stepping up from 0 and redrawing each time. Because the loop
-                // starts at 2, a stored level of nn ends at nn-1 steps.
+                // Zoom is rebuilt by stepping up from 0 and redrawing each time, up to the stored
+                // level nn.
                 if (Exrates[tabControl1.SelectedIndex] > 0)
                 {
                     int nn = Exrates[tabControl1.SelectedIndex];
                     Exrates[tabControl1.SelectedIndex] = 0;
-                    for (int i = 2; i <= nn; i++)
+                    for (int i = 1; i <= nn; i++)
                     {
                         Exrates[tabControl1.SelectedIndex] = Exrates[tabControl1.SelectedIndex] + 1;
                         ChangeMaximun();

@@ -20,7 +20,7 @@ namespace LC_5000WIN.Tests
         /// <summary>
         /// 有効chの組合せごとにセクションを持つリークデータを作る（サンプルは num 個）
         /// </summary>
-        private static LCData_Leak MakeLeak(byte[] modes, int num)
+        internal static LCData_Leak MakeLeak(byte[] modes, int num)
         {
             string[] channels = Enumerable.Range(1, 4).Where(i => modes[i - 1] == 1).Select(i => i.ToString()).ToArray();
             string[] pairs = AllPairs.Where(p => channels.Contains(p.Substring(0, 1)) && channels.Contains(p.Substring(2, 1))).ToArray();

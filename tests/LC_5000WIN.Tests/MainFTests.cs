@@ -34,15 +34,15 @@ namespace LC_5000WIN.Tests
 
         #region サンプルファイル
         /// <summary>
-        /// LC-2500のFFTファイル（テキストヘッダ、[Data]と10バイトの後に2ch分のInt16、1/100dB）
+        /// LC-2500のFFTファイル（CRLF行のテキストヘッダ、[Data]と10バイトの後に2ch分のInt16、1/100dB）
         /// </summary>
         public static string MakeFFT(string name)
         {
             string path = Path.Combine(Dir, name);
             int n = 400;
             var ms = new MemoryStream();
-            byte[] head = Encoding.ASCII.GetBytes("FileType=LC2500 correlation1.00\nLCType=LC2500\nROMVer=Ver1.23\nDate=2026/12/01\nTime=10:20:30\n" +
-                "FrequencyWidth=2500\nSummation=16\nSitoNo=S-01\nAddress1=Tokyo 1\nAddress2=Tokyo 2\nComment=\nsample[Data]");
+            byte[] head = Encoding.ASCII.GetBytes("FileType=LC2500 correlation1.00\r\nLCType=LC2500\r\nROMVer=Ver1.23\r\nDate=2026/12/01\r\nTime=10:20:30\r\n" +
+                "FrequencyWidth=2500\r\nSummation=16\r\nSitoNo=S-01\r\nAddress1=Tokyo 1\r\nAddress2=Tokyo 2\r\nComment=\r\nsample[Data]");
             ms.Write(head, 0, head.Length);
             ms.Write(new byte[10], 0, 10);
             foreach (int peak in new[] { 80, 160 })
@@ -215,7 +215,7 @@ namespace LC_5000WIN.Tests
             var chart = Find<Chart>(form, "chart_FFTZen4_3");
             Assert.Equal(401, chart.Series[0].Points.Count);
             Assert.Equal(2500, chart.ChartAreas[0].AxisX.Maximum);
-            Assert.Equal(-20, chart.Series[0].Points[80].YValues[0]);
+            Assert.Equal(-20.62, chart.Series[0].Points[80].YValues[0]);
             Assert.Contains("506.2Hz", Column(Find<DataGridView>(form, "dataGridView_FFT1_Info"), 1));
             Assert.Contains("1006.2Hz", Column(Find<DataGridView>(form, "dataGridView_FFT4_Info"), 1));
         }
@@ -232,7 +232,7 @@ namespace LC_5000WIN.Tests
             Assert.Equal(401, Find<Chart>(form, "chart_FFT1_1").Series[0].Points.Count);
             if (channels == 3)
             {
-                Assert.Equal(-20, Find<Chart>(form, "chart_FFTZen3_4").Series[0].Points[160].YValues[0]);
+                Assert.Equal(-20.62, Find<Chart>(form, "chart_FFTZen3_4").Series[0].Points[160].YValues[0]);
                 Assert.Equal("4", Find<Label>(form, "label_FFTZen3_PreampNO4").Text);
             }
         }
@@ -243,7 +243,8 @@ namespace LC_5000WIN.Tests
             var form = Open(MakeFFT("lc2500.FFT"));
 
             Assert.Equal(new[] { "tabPageFFTZen2", "tabPageFFT1", "tabPageFFT2" }, TabNames(form));
-            Assert.Equal(-20, Find<Chart>(form, "chart_FFTZen2_2").Series[0].Points[160].YValues[0]);
+            Assert.Equal(-20.62, Find<Chart>(form, "chart_FFTZen2_2").Series[0].Points[160].YValues[0]);
+            Assert.Equal(new object[] { 2500.0, "S-01" }, new object[] { Find<Chart>(form, "chart_FFT1_1").ChartAreas[0].AxisX.Maximum, form.fft.fftDataSections[0].fftInfo.Site_No.TrimEnd('\0') });
             Assert.False(Button(form, 2).Enabled);
             Assert.False(MenuItem(form, "上書き保存SToolStripMenuItem").Enabled);
             Assert.True(MenuItem(form, "名前を付けて保存AToolStripMenuItem").Enabled);
@@ -268,12 +269,17 @@ namespace LC_5000WIN.Tests
         {
             var empty = Open(null);
             var closed = CloseMessageBoxes();
+            string one = Path.Combine(Dir, "one.LC5"), pair = Path.Combine(Dir, "pair.LC5");
+            LeakTests.MakeLeak(new byte[] { 1, 0, 0, 0 }, 8).fileExport(one);
+            LeakTests.MakeLeak(new byte[] { 1, 1, 0, 0 }, 8).fileExport(pair);
 
+            Assert.False(empty.SetData(one));
             Assert.False(empty.SetData(Path.Combine(Dir, "note.txt")));
-            Assert.True(empty.SetData(MakeWHN5("after")));
+            Assert.True(empty.SetData(MakeFFT5("after", 2)));
             Assert.Contains(Language.messageLists.First(m => m.messageNo == 2).messageText, closed());
-            Assert.EndsWith("after.WHN5", empty.DataFileName);
-            var form = Open(MakeWHN5("first"));
+            Assert.EndsWith("after.FFT5", empty.DataFileName);
+            var form = Open(pair);
+            Assert.Equal(5116 - 4096, Find<Chart>(form, "chart_1_2").ChartAreas[0].AxisY.Maximum);
             Assert.True(form.SetData(MakeFFT5("second", 2)));
             Application.DoEvents();
             Assert.Equal(3, Application.OpenForms.OfType<MainF>().Count());
@@ -288,7 +294,7 @@ namespace LC_5000WIN.Tests
 
             Button(form, 4).PerformClick();
             DragCursor(chart, 500);
-            Assert.Equal(new[] { "1", "500.0Hz", "-20.0dB" }, new[] { Status(form, 1), Status(form, 2), Status(form, 3) });
+            Assert.Equal(new[] { "1", "500.0Hz", "-20.6dB" }, new[] { Status(form, 1), Status(form, 2), Status(form, 3) });
 
             Button(form, 6).PerformClick();
             Assert.True(chart.ChartAreas[0].AxisX.Maximum - chart.ChartAreas[0].AxisX.Minimum < 2500);
@@ -347,7 +353,7 @@ namespace LC_5000WIN.Tests
             form.Close();
             var again = Open(path);
 
-            Assert.Equal(-20, Find<Chart>(again, "chart_FFT2_2").Series[0].Points[160].YValues[0]);
+            Assert.Equal(-20.62, Find<Chart>(again, "chart_FFT2_2").Series[0].Points[160].YValues[0]);
         }
 
         [Fact]
