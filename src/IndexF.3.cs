@@ -17,7 +17,6 @@ namespace LC_5000WIN
         /// </summary>
         private void SetDataLeak()
         {
-            leak.configInfo.UNIT = (byte)AppSetting.Unit;
             DateTime date = dateTimePicker_Index_Date.Value;
             leak.fileInfo.DATE_year = date.Year;
             leak.fileInfo.DATE_month = (byte)date.Month;
@@ -208,6 +207,8 @@ namespace LC_5000WIN
             correlationInfo.CALIBER5 = GetCaliberValue(pipeE, preampNo1, preampNo2, "E");
             correlationInfo.CALIBER6 = GetCaliberValue(pipeF, preampNo1, preampNo2, "F");
 
+            // 音速・配管長が変わらない組合せは、記録された漏洩ポイントまでの距離（From1/From2）を残す
+            string w_pipes = string.Join(",", correlationInfo.arVelocity.Concat(correlationInfo.arDistance));
             correlationInfo.VELOCITY1 = GetVelocityValue(pipeA, preampNo1, preampNo2, "A");
             correlationInfo.VELOCITY2 = GetVelocityValue(pipeB, preampNo1, preampNo2, "B");
             correlationInfo.VELOCITY3 = GetVelocityValue(pipeC, preampNo1, preampNo2, "C");
@@ -223,7 +224,10 @@ namespace LC_5000WIN
             correlationInfo.DISTANCE6 = GetDistanceValue(pipeF, preampNo1, preampNo2, "F");
 
             //漏洩ポイントまでの距離計算結果
-            CalcLeakPointDistance(preampNo1, preampNo2, correlationInfo);
+            if (w_pipes != string.Join(",", correlationInfo.arVelocity.Concat(correlationInfo.arDistance)))
+            {
+                CalcLeakPointDistance(preampNo1, preampNo2, correlationInfo);
+            }
 
             correlationInfo.Address = CutByteLength(GetControl("textBox_Pipe" + preampNo1 + "_" + preampNo2 + "_InstallPlace").Text, 1023);
 
@@ -310,7 +314,6 @@ namespace LC_5000WIN
         /// </summary>
         private void SetDataFFT()
         {
-            fft.configInfoFFT.UNIT = (byte)AppSetting.Unit;
             DateTime date = dateTimePicker_Index_Date.Value;
             fft.fileInfoFFT.DATE_year = date.Year;
             fft.fileInfoFFT.DATE_month = (byte)date.Month;
@@ -393,7 +396,6 @@ namespace LC_5000WIN
 
         private void SetDataWhiteNoise()
         {
-            whiteNoise.configInfoWhiteNoise.UNIT = (byte)AppSetting.Unit;
             DateTime date = dateTimePicker_Index_Date.Value;
             whiteNoise.fileInfoWhiteNoise.DATE_year = date.Year;
             whiteNoise.fileInfoWhiteNoise.DATE_month = (byte)date.Month;

@@ -873,14 +873,15 @@ namespace LC_5000WIN
                 {
                     // Walks the sections in A to F order. Once the time to the end of a section
                     // reaches the leak time, the distance is speed × time. Otherwise the whole
-                    // section length is added and the walk goes on. Sections whose speed is zero
-                    // or does not parse are skipped.
+                    // section length is added, its travel time is taken off the leak time, and the
+                    // walk goes on. Sections whose speed is zero or does not parse are skipped.
                     if ((w_haikan / w_speed) >= w_leakPosBase)
                     {
                         w_ret += w_speed * w_leakPosBase;
                         break;
                     }
                     w_ret += w_haikan;
+                    w_leakPosBase -= w_haikan / w_speed;
                 }
             }
 

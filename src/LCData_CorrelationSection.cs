@@ -310,8 +310,8 @@ namespace LC_5000WIN
         {
             get
             {
-                // Diameters use the inch/millimetre factor, 25.4, not the foot factor. For
-                // example, 4 in stored becomes 102 when read in metric.
+                // Diameters are held in 0.01 in or 0.1 mm, so the factor is 2.54, not the foot
+                // factor. For example, 591 (5.91 in) stored becomes 1501 (150.1 mm) in metric.
                 return UnitConversionInchGetter(calibar1);
             }
             set
@@ -1139,7 +1139,7 @@ namespace LC_5000WIN
         }
         private int InToM(int value)
         {
-            return (int)(System.Math.Round(double.Parse(value.ToString()) * 25.4));
+            return (int)(System.Math.Round(double.Parse(value.ToString()) * 2.54));
         }
         private int MToFt(int value)
         {
@@ -1147,7 +1147,7 @@ namespace LC_5000WIN
         }
         private int MToIn(int value)
         {
-            return (int)(System.Math.Round(double.Parse(value.ToString()) / 25.4));
+            return (int)(System.Math.Round(double.Parse(value.ToString()) / 2.54));
         }
     }
 

@@ -360,8 +360,8 @@ namespace LC_5000WIN
         /// </summary>
         private int UnitConversionSetter(int value)
         {
-            // Same rule as the getter, so a value set and read with unchanged units is converted
-            // the same way twice.
+            // The inverse of the getter, so a value set and read back with unchanged units is
+            // the same.
             if (OutputUnit == 9)
                 return value;
 
@@ -370,9 +370,9 @@ namespace LC_5000WIN
             else
             {
                 if (OutputUnit == 0)
-                    return FtToM(value);
-                else
                     return MToFt(value);
+                else
+                    return FtToM(value);
             }
         }
 

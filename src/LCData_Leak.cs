@@ -193,7 +193,7 @@ namespace LC_5000WIN
                     sb.AppendLine(dataInfoTitle);
                     sb.Append(pair);
 
-                    //区間ごとの管種・口径・音速・距離（管種が空の区間は---）。口径はDataUnit 0で1/10mm、それ以外で1/100inch
+                    //区間ごとの管種・口径・音速・距離（管種が空の区間は---）。口径は出力単位（9のときDataUnit）が0で1/10mm、それ以外で1/100inch
                     string[] pipes = { info.PIPE1, info.PIPE2, info.PIPE3, info.PIPE4, info.PIPE5, info.PIPE6 };
                     int[] calibers = { info.CALIBER1, info.CALIBER2, info.CALIBER3, info.CALIBER4, info.CALIBER5, info.CALIBER6 };
                     int[] velocities = { info.VELOCITY1, info.VELOCITY2, info.VELOCITY3, info.VELOCITY4, info.VELOCITY5, info.VELOCITY6 };
@@ -202,7 +202,7 @@ namespace LC_5000WIN
                     {
                         bool used = pipes[i].TrimEnd('\0').Length > 0;
                         sb.Append(delimiter + "\"" + pipes[i].TrimEnd('\0') + "\"");
-                        sb.Append(delimiter + (!used ? "---" : info.DataUnit == 0 ? (calibers[i] * 0.1).ToString("F1") : (calibers[i] * 0.01).ToString("F2")));
+                        sb.Append(delimiter + (!used ? "---" : (info.OutputUnit == 9 ? info.DataUnit : info.OutputUnit) == 0 ? (calibers[i] * 0.1).ToString("F1") : (calibers[i] * 0.01).ToString("F2")));
                         sb.Append(delimiter + (used ? (velocities[i] * 0.1).ToString("F1") : "---"));
                         sb.Append(delimiter + (used ? (distances[i] * 0.01).ToString("F2") : "---"));
                     }

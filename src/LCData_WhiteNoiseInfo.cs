@@ -188,8 +188,8 @@ namespace LC_5000WIN
 
         public string PIPE1 { get; set; }
         /// <summary>
-        /// Uses the inch/millimetre factor (25.4), not the foot/metre one used by the other
-        /// lengths.
+        /// Held in 0.01 in or 0.1 mm, so it uses the factor 2.54, not the foot/metre one used by
+        /// the other lengths.
         /// </summary>
         public Int32 CALIBER1
         {
@@ -534,15 +534,15 @@ namespace LC_5000WIN
 
             if (OutputUnit == (int)UnitType.Unit_Meter)
             {
-                return FtToM(value);
+                return MToFt(value);
             }
             else
             {
-                return MToFt(value);
+                return FtToM(value);
             }
         }
         /// <summary>
-        /// Same decision rules as UnitConversionGetter, but with the 25.4 inch factor.
+        /// Same decision rules as UnitConversionGetter, but with the 2.54 diameter factor.
         /// </summary>
         private int UnitConversionInchGetter(int value)
         {
@@ -579,11 +579,11 @@ namespace LC_5000WIN
 
             if (OutputUnit == (int)UnitType.Unit_Meter)
             {
-                return InToM(value);
+                return MToIn(value);
             }
             else
             {
-                return MToIn(value);
+                return InToM(value);
             }
         }
 
@@ -601,8 +601,8 @@ namespace LC_5000WIN
         // IN -> M
         private int InToM(int value)
         {
-            // Example: 10 gives 254.
-            return (int)Math.Round((value * 25.4));
+            // Example: 591 (5.91 in) gives 1501 (150.1 mm).
+            return (int)Math.Round((value * 2.54));
         }
         // M -> FT
         private int MToFt(int value)
@@ -614,8 +614,8 @@ namespace LC_5000WIN
         // M -> IN
         private int MToIn(int value)
         {
-            // Example: 254 gives 10.
-            return (int)Math.Round((value / 25.4));
+            // Example: 1500 (150.0 mm) gives 591 (5.91 in).
+            return (int)Math.Round((value / 2.54));
         }
 
         #endregion Conversion Method

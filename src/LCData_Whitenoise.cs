@@ -353,10 +353,10 @@ namespace LC_5000WIN
                     if (section.whiteNoiseInfo.CALIBER1 != -1)
                     {
                         double dispCaliber = (double)section.whiteNoiseInfo.CALIBER1;
-                        // The scale depends on the file's UNIT setting. With UNIT 0 the raw value
-                        // is in tenths, so 1500 shows as "150.0". Otherwise it is in hundredths,
-                        // so 1500 shows as "15.00".
-                        if (this.configInfoWhiteNoise.UNIT == 0)
+                        // The scale depends on the unit the value is given in (the output unit,
+                        // or the data unit when that is 9). In mm it is in tenths, so 1500 shows
+                        // as "150.0". In inches it is in hundredths, so 591 shows as "5.91".
+                        if ((section.whiteNoiseInfo.OutputUnit == 9 ? section.whiteNoiseInfo.DataUnit : section.whiteNoiseInfo.OutputUnit) == 0)
                         {
                             // This multiplies by a float constant, so the result carries float
                             // rounding; the F1/F2 format hides it.

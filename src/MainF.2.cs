@@ -63,10 +63,10 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE1.TrimEnd('\0').Length > 0)
             {
                 pipeName[0] = leak.correlationSections[indexNo].correlationInfo.PIPE1.TrimEnd('\0');
-                // DataUnit picks the stored scale of the diameter: 0 divides by 10, anything else
-                // by 100. AppSetting.Unit only changes the decimals shown. For example, CALIBER1 =
-                // 1500 with DataUnit 0 gives "150.0" for m and "150.00" for ft.
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                // The diameter comes converted to the display unit, so only the m case of the mm
+                // branch (0.1 mm, divided by 10) and the ft case of the inch branch (0.01 in,
+                // divided by 100) run. For example, 150.0 mm gives "150.0" for m and "5.91" for ft.
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m
@@ -84,7 +84,6 @@ namespace LC_5000WIN
                 }
                 else
                 {       // inch
-                    // With DataUnit not 0, CALIBER1 = 1250 gives "12.5" for m and "12.50" for ft.
                     if (AppSetting.Unit == 0)
                     {       // m
                         caliber[0] = (leak.correlationSections[indexNo].correlationInfo.CALIBER1 / 100.0f).ToString("F1");
@@ -101,7 +100,7 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE2.TrimEnd('\0').Length > 0)
             {
                 pipeName[1] = leak.correlationSections[indexNo].correlationInfo.PIPE2.TrimEnd('\0');
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m
@@ -132,7 +131,7 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE3.TrimEnd('\0').Length > 0)
             {
                 pipeName[2] = leak.correlationSections[indexNo].correlationInfo.PIPE3.TrimEnd('\0');
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m
@@ -163,7 +162,7 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE4.TrimEnd('\0').Length > 0)
             {
                 pipeName[3] = leak.correlationSections[indexNo].correlationInfo.PIPE4.TrimEnd('\0');
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m
@@ -194,7 +193,7 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE5.TrimEnd('\0').Length > 0)
             {
                 pipeName[4] = leak.correlationSections[indexNo].correlationInfo.PIPE5.TrimEnd('\0');
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m
@@ -225,7 +224,7 @@ namespace LC_5000WIN
             if (leak.correlationSections[indexNo].correlationInfo.PIPE6.TrimEnd('\0').Length > 0)
             {
                 pipeName[5] = leak.correlationSections[indexNo].correlationInfo.PIPE6.TrimEnd('\0');
-                if (leak.correlationSections[indexNo].correlationInfo.DataUnit == 0)
+                if (AppSetting.Unit == 0)
                 {       // mm
                     if (AppSetting.Unit == 0)
                     {       // m

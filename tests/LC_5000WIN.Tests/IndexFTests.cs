@@ -29,6 +29,7 @@ namespace LC_5000WIN.Tests
         public void Dispose()
         {
             CloseAll();
+            AppSetting.Unit = 0;
         }
 
         /// <summary>
@@ -50,7 +51,7 @@ namespace LC_5000WIN.Tests
 
         #region サンプルファイルと画面操作
         /// <summary>
-        /// 3ch（1-2、1-3、2-3）のリークデータをプログラムのfileExportで.LC5に書く（区間AはDIP 150.0mm、1200.0m/s、100.00m）
+        /// 3ch（1-2、1-3、2-3）のリークデータをプログラムのfileExportで.LC5に書く（区間AはDIP 150.0mm、1200.0m/s、100.00m、Td 30ms、From1 12.34m）
         /// </summary>
         public static string MakeLC5(string name)
         {
@@ -65,7 +66,7 @@ namespace LC_5000WIN.Tests
                     correlationInfo = Blank(new LCData_CorrelationInfo
                     {
                         INDEX_BLUE_RED = ("INDEX " + pair).PadRight(16, '\0'), PIPE1 = "DIP".PadRight(12, '\0'),
-                        CALIBER1 = 1500, VELOCITY1 = 12000, DISTANCE1 = 10000, Site_No = "S-01".PadRight(32, '\0')
+                        CALIBER1 = 1500, VELOCITY1 = 12000, DISTANCE1 = 10000, Td = 30000, From1 = 1234, From2 = 8766, Site_No = "S-01".PadRight(32, '\0')
                     }),
                     correlationData = Blank(new LCData_CorrelationData { DATA_BLUE_RED_index = ("DATA " + pair).PadRight(16, '\0'), DATA_BLUE_RED_num = n, CRData = new int[n] })
                 }).ToArray()
@@ -196,12 +197,17 @@ namespace LC_5000WIN.Tests
         #endregion
 
         [Theory]
-        [InlineData(".LC5")]
-        [InlineData(".FFT5")]
-        [InlineData(".WHN5")]
-        public void J12_IndexEditedFromTheEditMenuShowsInTheMainWindowAndIsSaved(string kind)
+        [InlineData(".LC5", 0)]
+        [InlineData(".FFT5", 0)]
+        [InlineData(".WHN5", 0)]
+        [InlineData(".LC5", 1)]
+        [InlineData(".FFT5", 1)]
+        [InlineData(".WHN5", 1)]
+        public void J12_IndexEditedFromTheEditMenuShowsInTheMainWindowAndIsSaved(string kind, int unit)
         {
             string file = kind == ".LC5" ? MakeLC5("j12") : kind == ".FFT5" ? MainFTests.MakeFFT5("j12", 2) : MainFTests.MakeWHN5("j12");
+            // ft/インチで編集しても、ファイルにはファイルの単位（m）のまま保存される
+            AppSetting.Unit = unit;
             Func<string> saveAsked = null;
             var main = EditIndex(file, f =>
             {
@@ -210,14 +216,20 @@ namespace LC_5000WIN.Tests
                 if (kind == ".FFT5")
                 {
                     Find<TextBox>(f, "textBox_Index_Preamp1_Comment").Text = "edited";
+                    Find<TextBox>(f, "textBox_Index_Preamp1_Hyoukou").Text = "12.34";
                 }
                 else
                 {
                     Find<TextBox>(f, "textBox_Pipe1_2_Comment").Text = "edited";
-                    SetPipe(f, "1_2", "A", "SP", "200.0", "120.5");
-                    Assert.Equal("1300.0", Text(f, "comboBox_Pipe1_2_OnsokuA"));
+                    SetPipe(f, "1_2", "A", "SP", unit == 0 ? "200.0" : "7.87", "120.5");
+                    Assert.Equal(unit == 0 ? "1300.0" : "4265.1", Text(f, "comboBox_Pipe1_2_OnsokuA"));
                     Assert.Equal("120.50", Text(f, "textBox_Pipe1_2_Total"));
-                    Assert.Equal("92.69", Text(f, "textBox_Pipe1_2_TdMax"));
+                    Assert.Equal(unit == 0 ? "92.69" : "28.25", Text(f, "textBox_Pipe1_2_TdMax"));
+                    if (kind == ".LC5")
+                    {
+                        // 漏水位置（Td 30ms）は区間Aの時間を引いて区間Bの中に求まる
+                        SetPipe(f, "1_2", "B", "VP", unit == 0 ? "150.0" : "5.91", "31.00");
+                    }
                 }
                 Leave(f);
                 saveAsked = Answer(DialogResult.Yes);
@@ -230,6 +242,7 @@ namespace LC_5000WIN.Tests
             if (kind != ".FFT5")
             {
                 Assert.Equal("SP", Find<DataGridView>(main, "dataGridView_1_2_Pipe")[1, 0].Value);
+                Assert.Equal(unit == 0 ? "200.0" : "7.87", Find<DataGridView>(main, "dataGridView_1_2_Pipe")[2, 0].Value);
             }
             var closeAsked = Answer(DialogResult.No);
             Click(main, "データを閉じるCToolStripMenuItem");
@@ -239,24 +252,26 @@ namespace LC_5000WIN.Tests
             Click(main, "データを閉じるCToolStripMenuItem");
             Assert.True(main.IsDisposed);
 
+            AppSetting.Unit = 0;
             var reopened = new MainF { DataFileName = file };
             reopened.Show();
             Application.DoEvents();
             if (kind == ".LC5")
             {
                 var info = reopened.leak.correlationSections[0].correlationInfo;
-                Assert.Equal(new object[] { "SITE-99", 3, "SP", 2000, 13000, 12050, "edited" },
-                    new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.leak.configInfo.LPF, info.PIPE1.TrimEnd('\0'), info.CALIBER1, info.VELOCITY1, info.DISTANCE1, info.Comment.TrimEnd('\0') });
+                // 区間A・Bを編集した1-2は漏水位置を計算し直し、触れていない1-3は機器の値のまま
+                Assert.Equal(new object[] { "SITE-99", 3, "SP", unit == 0 ? 2000 : 1999, 13000, unit == 0 ? 12050 : 3673, "edited", unit == 0 ? 1500 : 1501, unit == 0 ? 12252 : 4183, 1234 },
+                    new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.leak.configInfo.LPF, info.PIPE1.TrimEnd('\0'), info.CALIBER1, info.VELOCITY1, info.DISTANCE1, info.Comment.TrimEnd('\0'), info.CALIBER2, info.From1, reopened.leak.correlationSections[1].correlationInfo.From1 });
             }
             else if (kind == ".FFT5")
             {
                 var info = reopened.fft.fftDataSections[0].fftInfo;
-                Assert.Equal(new object[] { "SITE-99", 3, "edited" }, new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.fft.configInfoFFT.LPF, info.Comment.TrimEnd('\0') });
+                Assert.Equal(new object[] { "SITE-99", 3, "edited", unit == 0 ? 12340 : 3761 }, new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.fft.configInfoFFT.LPF, info.Comment.TrimEnd('\0'), info.ELEVATION_BLUE });
             }
             else
             {
                 var info = reopened.whiteNoise.whiteNoiseDataSections[0].whiteNoiseInfo;
-                Assert.Equal(new object[] { "SITE-99", 3, "SP", 2000, 13000, 12050, "edited" },
+                Assert.Equal(new object[] { "SITE-99", 3, "SP", unit == 0 ? 2000 : 1999, 13000, unit == 0 ? 12050 : 3673, "edited" },
                     new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.whiteNoise.configInfoWhiteNoise.LPF, info.PIPE1.TrimEnd('\0'), info.CALIBER1, info.VELOCITY1, info.DISTANCE1, info.Comment.TrimEnd('\0') });
             }
         }

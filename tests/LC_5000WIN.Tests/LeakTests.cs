@@ -230,12 +230,12 @@ namespace LC_5000WIN.Tests
             leak = new LCData_Leak();
             leak.dataImport(lc5);
 
-            // mで記録したデータをftで出力すると距離と相関幅が換算される（10.00m → 32.81ft）
+            // mで記録したデータをftで出力すると口径・距離・相関幅が換算される（150.0mm → 5.91in、10.00m → 32.81ft）
             leak.SetOutputUnit(1);
             string csv = TempFile(".csv");
             leak.CSVExport(csv);
             string[] row = File.ReadAllLines(csv)[5].Split(',');
-            Assert.Equal(new[] { "32.81", "40.49" }, new[] { row[4], row[28] });
+            Assert.Equal(new[] { "5.91", "32.81", "40.49" }, new[] { row[2], row[4], row[28] });
 
             // 保存は出力単位9（変換なし）で行い、記録した値のまま残る
             leak.SetOutputUnit(9);

@@ -61,6 +61,10 @@ namespace LC_5000WIN.Tests
             Assert.DoesNotContain(Language.indexLists[3].IndexName, names);
             Assert.DoesNotContain(Language.indexLists[4].IndexName, names);
             Assert.EndsWith("(ft)", Find<DataGridView>(reloaded, "dataGridView_1_2_Pipe").Columns[4].HeaderText);
+            // 口径はインチで出る（150.0mm → 5.91）：パイプ欄とCSV出力
+            string csv = Path.Combine(Path.GetTempPath(), "j13.csv");
+            reloaded.whiteNoise.CSVExport(csv);
+            Assert.Equal(new object[] { "5.91", "5.91" }, new object[] { Find<DataGridView>(reloaded, "dataGridView_1_2_Pipe")[2, 0].Value, File.ReadAllLines(csv)[5].Split(',')[1] });
             Assert.Equal(Color.Green, Find<System.Windows.Forms.DataVisualization.Charting.Chart>(reloaded, "chart_1_2").Series[0].Color);
 
             // 再起動と同じく設定ファイルから読み直しても変更が残る
