@@ -1040,8 +1040,8 @@ namespace LC_5000WIN
         /// <returns></returns>
         private int UnitConversionSetter(int value)
         {
-            //共通の場合（未選択の場合）
-            if (OutputUnit == 9)
+            //共通の場合（未選択の場合）と、未設定を表す-1（標高が空欄など）
+            if (OutputUnit == 9 || value == -1)
             {
                 return value;
             }

@@ -51,7 +51,7 @@ namespace LC_5000WIN.Tests
 
         #region サンプルファイルと画面操作
         /// <summary>
-        /// 3ch（1-2、1-3、2-3）のリークデータをプログラムのfileExportで.LC5に書く（区間AはDIP 150.0mm、1200.0m/s、100.00m、Td 30ms、From1 12.34m）
+        /// 3ch（1-2、1-3、2-3）のリークデータをプログラムのfileExportで.LC5に書く（区間AはDIP 150.0mm、1200.0m/s、100.00m、Td 30ms、From1 12.34m、赤側の標高は空欄）
         /// </summary>
         public static string MakeLC5(string name)
         {
@@ -66,7 +66,7 @@ namespace LC_5000WIN.Tests
                     correlationInfo = Blank(new LCData_CorrelationInfo
                     {
                         INDEX_BLUE_RED = ("INDEX " + pair).PadRight(16, '\0'), PIPE1 = "DIP".PadRight(12, '\0'),
-                        CALIBER1 = 1500, VELOCITY1 = 12000, DISTANCE1 = 10000, Td = 30000, From1 = 1234, From2 = 8766, Site_No = "S-01".PadRight(32, '\0')
+                        CALIBER1 = 1500, VELOCITY1 = 12000, DISTANCE1 = 10000, Td = 30000, From1 = 1234, From2 = 8766, ELEVATION_RED = -1, Site_No = "S-01".PadRight(32, '\0')
                     }),
                     correlationData = Blank(new LCData_CorrelationData { DATA_BLUE_RED_index = ("DATA " + pair).PadRight(16, '\0'), DATA_BLUE_RED_num = n, CRData = new int[n] })
                 }).ToArray()
@@ -259,9 +259,9 @@ namespace LC_5000WIN.Tests
             if (kind == ".LC5")
             {
                 var info = reopened.leak.correlationSections[0].correlationInfo;
-                // 区間A・Bを編集した1-2は漏水位置を計算し直し、触れていない1-3は機器の値のまま
-                Assert.Equal(new object[] { "SITE-99", 3, "SP", unit == 0 ? 2000 : 1999, 13000, unit == 0 ? 12050 : 3673, "edited", unit == 0 ? 1500 : 1501, unit == 0 ? 12252 : 4183, 1234 },
-                    new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.leak.configInfo.LPF, info.PIPE1.TrimEnd('\0'), info.CALIBER1, info.VELOCITY1, info.DISTANCE1, info.Comment.TrimEnd('\0'), info.CALIBER2, info.From1, reopened.leak.correlationSections[1].correlationInfo.From1 });
+                // 区間A・Bを編集した1-2は漏水位置を計算し直し、触れていない1-3は機器の値のまま（空欄の標高3も）
+                Assert.Equal(new object[] { "SITE-99", 3, "SP", unit == 0 ? 2000 : 1999, 13000, unit == 0 ? 12050 : 3673, "edited", unit == 0 ? 1500 : 1501, unit == 0 ? 12252 : 4183, 1234, -1 },
+                    new object[] { info.Site_No.TrimEnd('\0'), (int)reopened.leak.configInfo.LPF, info.PIPE1.TrimEnd('\0'), info.CALIBER1, info.VELOCITY1, info.DISTANCE1, info.Comment.TrimEnd('\0'), info.CALIBER2, info.From1, reopened.leak.correlationSections[1].correlationInfo.From1, reopened.leak.correlationSections[1].correlationInfo.ELEVATION_RED });
             }
             else if (kind == ".FFT5")
             {
