@@ -1196,8 +1196,8 @@ namespace LC_5000WIN
                     iCopyStart += num;
 
                     num = 4;
-                    // Distance is stored times 100 and then truncated, so "12.34" becomes 1234.
-                    leak.correlationSections[j].correlationInfo.DISTANCE1 = (int)(Convert.ToDouble(strArray[10]) * 100);              //	 Int32	 4
+                    // Distance is stored times 100 and rounded, so "9.95" becomes 995.
+                    leak.correlationSections[j].correlationInfo.DISTANCE1 = (int)Math.Round(Convert.ToDouble(strArray[10]) * 100);              //	 Int32	 4
                     iCopyStart += num;
 
                     // A pipe entry that starts with "---", or is shorter than three characters, is
@@ -1219,7 +1219,7 @@ namespace LC_5000WIN
                         iCopyStart += num;
 
                         num = 4;
-                        leak.correlationSections[j].correlationInfo.DISTANCE2 = (int)(Convert.ToDouble(strArray[14]) * 100);              //	 Int32	 4
+                        leak.correlationSections[j].correlationInfo.DISTANCE2 = (int)Math.Round(Convert.ToDouble(strArray[14]) * 100);              //	 Int32	 4
                         iCopyStart += num;
 
                     }
@@ -1261,7 +1261,7 @@ namespace LC_5000WIN
                         iCopyStart += num;
 
                         num = 4;
-                        leak.correlationSections[j].correlationInfo.DISTANCE3 = (int)(Convert.ToDouble(strArray[18]) * 100);              //	 Int32	 4
+                        leak.correlationSections[j].correlationInfo.DISTANCE3 = (int)Math.Round(Convert.ToDouble(strArray[18]) * 100);              //	 Int32	 4
                         iCopyStart += num;
                     }
                     else
@@ -1301,7 +1301,7 @@ namespace LC_5000WIN
                         iCopyStart += num;
 
                         num = 4;
-                        leak.correlationSections[j].correlationInfo.DISTANCE4 = (int)(Convert.ToDouble(strArray[22]) * 100);              //	 Int32	 4
+                        leak.correlationSections[j].correlationInfo.DISTANCE4 = (int)Math.Round(Convert.ToDouble(strArray[22]) * 100);              //	 Int32	 4
                         iCopyStart += num;
                     }
                     else
@@ -1341,7 +1341,7 @@ namespace LC_5000WIN
                         iCopyStart += num;
 
                         num = 4;
-                        leak.correlationSections[j].correlationInfo.DISTANCE5 = (int)(Convert.ToDouble(strArray[26]) * 100);              //	 Int32	 4
+                        leak.correlationSections[j].correlationInfo.DISTANCE5 = (int)Math.Round(Convert.ToDouble(strArray[26]) * 100);              //	 Int32	 4
                         iCopyStart += num;
                     }
                     else
@@ -1381,7 +1381,7 @@ namespace LC_5000WIN
                         iCopyStart += num;
 
                         num = 4;
-                        leak.correlationSections[j].correlationInfo.DISTANCE6 = (int)(Convert.ToDouble(strArray[30]) * 100);              //	 Int32	 4
+                        leak.correlationSections[j].correlationInfo.DISTANCE6 = (int)Math.Round(Convert.ToDouble(strArray[30]) * 100);              //	 Int32	 4
                         iCopyStart += num;
                     }
                     else
@@ -1419,17 +1419,17 @@ namespace LC_5000WIN
                     iCopyStart += num;
 
                     num = 4;
-                    // Td is stored times 1000, so "0.0123" becomes 12.
-                    leak.correlationSections[j].correlationInfo.Td = (int)(td * 1000);     //	UInt32		4
+                    // Td is stored times 1000 and rounded, so "0.0123" becomes 12.
+                    leak.correlationSections[j].correlationInfo.Td = (int)Math.Round(td * 1000);     //	UInt32		4
                     iCopyStart += num;
 
                     num = 4;
-                    // From1 and From2 are stored times 100, so "12.34" becomes 1234.
-                    leak.correlationSections[j].correlationInfo.From1 = (int)(from1 * 100);     //	UInt32		4
+                    // From1 and From2 are stored times 100 and rounded, so "2.01" becomes 201.
+                    leak.correlationSections[j].correlationInfo.From1 = (int)Math.Round(from1 * 100);     //	UInt32		4
                     iCopyStart += num;
 
                     num = 4;
-                    leak.correlationSections[j].correlationInfo.From2 = (int)(from2 * 100);     //	UInt32		4
+                    leak.correlationSections[j].correlationInfo.From2 = (int)Math.Round(from2 * 100);     //	UInt32		4
                     iCopyStart += num;
 
                     num = 256;
@@ -2431,7 +2431,8 @@ namespace LC_5000WIN
             {
                 nowCommand = "FDR" + FileNumber + "\r\n";
                 timeOutCounterMAX = 70;
-                progressBar1.Maximum = 800;
+                // 800 bins × 2 channels × 2 bytes = 3200 bytes.
+                progressBar1.Maximum = 800 * 2 * 2;
             }
             else if (radioButton_Sound.Checked)          //漏水音の場合
             {

@@ -5,10 +5,10 @@ Usage: python3 stubs/lc2500/lc2500.py MEASUREMENT_FILE [PORT]    (PORT: /dev/tty
 Builds ptyioctl.so beside this file with gcc, makes a pseudo-terminal with socat linked to PORT
 and answers the commands of LC2500DataImportF (TYPE, LST/FLST/SLST, MCR/FCR n, MDR/FDR/SDR n)
 with replies built from the records of MEASUREMENT_FILE (format: example.txt). Text replies end
-in CRLF; data replies are big-endian int16 values with no terminator. Stop it with Ctrl-C.
+in CRLF; data replies are big-endian int16 values with no terminator. Stop it with Ctrl-C or SIGTERM.
 Start the program with LD_PRELOAD=<this folder>/ptyioctl.so so that Mono can open the pty.
 """
-import os, re, socket, struct, subprocess, sys, time
+import os, re, signal, socket, struct, subprocess, sys, time
 
 CORR = "date tag range mode lpf hpf nf pipe1 pipe2 pipe3 pipe4 pipe5 pipe6 count gain td from1 from2 evaluation".split()
 KINDS = {"LST": "correlation", "FLST": "fft", "SLST": "sound", "MCR": "correlation", "FCR": "fft",
@@ -75,6 +75,7 @@ def main():
     hold = os.open(port, os.O_RDWR | os.O_NOCTTY)
     print("LC-2500 stand-in on %s with %d records" % (port, len(recs)), flush=True)
     buf = b""
+    signal.signal(signal.SIGTERM, signal.default_int_handler)  # SIGTERM ends it as Ctrl-C does
     try:
         while True:
             data = device.recv(4096)
@@ -91,6 +92,7 @@ def main():
         pass
     finally:
         socat.terminate()
+        socat.wait()  # socat removes the port link as it exits
 
 
 if __name__ == "__main__":
