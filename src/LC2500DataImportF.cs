@@ -2399,7 +2399,7 @@ namespace LC_5000WIN
                         break;
                     }
                 }
-                if (dataReadComplete == false)
+                if (dataReadComplete == false || (leak == null && fft == null))
                 {
                     return false;
                 }
