@@ -1229,7 +1229,7 @@ namespace LC_5000WIN
 
             // Minutes/60 plus milliseconds/3,600,000 gives a fraction below 1, and the substring
             // keeps the seven digits after "0.". For example, 30 min and 2999 ms give "5083331".
-            return (System.Math.Round((double)(d_MIN + d_MSEC), 7, MidpointRounding.AwayFromZero)).ToString("F7").Substring(2, 7);
+            return (System.Math.Min(System.Math.Round((double)(d_MIN + d_MSEC), 7, MidpointRounding.AwayFromZero), 0.9999999)).ToString("F7").Substring(2, 7);
         }
     }
 
