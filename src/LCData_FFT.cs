@@ -75,9 +75,10 @@ namespace LC_5000WIN
                 }
                 catch
                 {
-                    // Write failures are only logged. The caller gets no exception, and a partly
+                    // Write failures are logged and passed on to the caller. A partly
                     // written file may remain.
                     Console.WriteLine("バイナリファイル出力エラー！<<" + filepath + ">>");
+                    throw;
                 }
                 finally
                 {
@@ -809,7 +810,7 @@ namespace LC_5000WIN
             inFile.Close();
 
             //泥縄で追加　FilePathで判断
-            if (filepath.IndexOf(".FFT5") > 0)
+            if (filepath.IndexOf(".FFT5", StringComparison.OrdinalIgnoreCase) > 0)
             {
                 this.VersionFFT = "5000";
             }
@@ -1364,11 +1365,10 @@ namespace LC_5000WIN
 
             if (pos > 0)
             {
-                // The marker's character index from the decoded text is used as a byte offset into
-                // bs. That only lines up while every character before the marker is one byte in
-                // UTF-8. The extra 16 skips "[Data]" (6 characters) plus the 10 bytes that follow
-                // it, so the binary samples start at iData.
-                iData = pos + 16;
+                // The marker's byte offset is the UTF-8 length of the text before it, so multi-byte
+                // characters there do not shift the position. The extra 16 skips "[Data]" (6 bytes) plus
+                // the 10 bytes that follow it, so the binary samples start at iData.
+                iData = System.Text.Encoding.UTF8.GetByteCount(LCTextData.Substring(0, pos)) + 16;
             }
             else
             {
@@ -1833,8 +1833,8 @@ namespace LC_5000WIN
                 this.fftDataSections[i].fftInfo.Peak_Power = Convert.ToInt32(maxPopulation);
                 // The peak bin is scaled linearly across the frequency width, times 1000. Example:
                 // width 2500, peak at bin 250 of 1000 gives 2500*250*1000/1000 = 625000.
-                // Convert.ToInt32 throws if strFreqWidth is not numeric.
-                this.fftDataSections[i].fftInfo.Peak_Freq = (Convert.ToInt32(strFreqWidth) * maxPopulationPos * 1000) / fftDataLength;
+                // Convert.ToInt64 throws if strFreqWidth is not numeric.
+                this.fftDataSections[i].fftInfo.Peak_Freq = (int)((Convert.ToInt64(strFreqWidth) * maxPopulationPos * 1000) / fftDataLength);
 
             }
             // After the loop, Pos holds the size of every fixed header plus each channel's samples
