@@ -61,9 +61,9 @@ namespace LC_5000WIN
                 }
                 catch
                 {
-                    // Write failures are only logged to the console and never reach the caller, so
-                    // the caller cannot tell a failed export from a good one.
+                    // Write failures are logged to the console and then passed on to the caller.
                     System.Console.WriteLine("バイナリファイル出力エラー！<<" + filepath + ">>");
+                    throw;
                 }
                 finally
                 {
@@ -739,10 +739,10 @@ namespace LC_5000WIN
             fs.Read(bs, 0, bs.Length);
             fs.Close();
 
-            // The version depends only on the ".WHN5" extension appearing in the path, and the
-            // match is case-sensitive. Without it, VersionWhiteNoise keeps its previous value and
+            // The version depends only on the ".WHN5" extension appearing in the path, in any
+            // letter case. Without it, VersionWhiteNoise keeps its previous value and
             // fileExport may write nothing.
-            if (filepath.IndexOf(".WHN5") > 0)
+            if (filepath.IndexOf(".WHN5", StringComparison.OrdinalIgnoreCase) > 0)
                 this.VersionWhiteNoise = "5000";
 
             this.WhiteNoiseDataSet(bs);
