@@ -288,6 +288,10 @@ namespace LC_5000WIN
                 {
                     indexData[cntStr++, 1] = whiteNoise.fileInfoWhiteNoise.KEITOU_Yellow.TrimEnd('\0').ToString();
                 }
+                else if (preampNo2 == "4")
+                {
+                    indexData[cntStr++, 1] = whiteNoise.fileInfoWhiteNoise.KEITOU_Green.TrimEnd('\0').ToString();
+                }
                 else
                 {
                     indexData[cntStr++, 1] = "";
