@@ -285,7 +285,7 @@ namespace LC_5000WIN
                     {
                         // This mirrors the Maximum side: a point within 30 of Minimum, with no
                         // cursor, falls back to the axis centre.
-                        if (Math.Abs(chart.ChartAreas[0].AxisX.Minimum) - Math.Abs(vs) < 30 && anokariFlag == false)
+                        if (vs - chart.ChartAreas[0].AxisX.Minimum < 30 && anokariFlag == false)
                         {
                             vs = (chart.ChartAreas[0].AxisX.Maximum + chart.ChartAreas[0].AxisX.Minimum) / 2f;
                             diffMinAxisX = Math.Abs(chart.ChartAreas[0].AxisX.Minimum - vs);
