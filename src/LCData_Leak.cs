@@ -64,6 +64,7 @@ namespace LC_5000WIN
                 catch
                 {
                     System.Console.WriteLine("バイナリファイル出力エラー！<<" + filepath + ">>");
+                    throw;
                 }
                 finally
                 {
