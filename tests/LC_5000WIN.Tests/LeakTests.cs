@@ -152,6 +152,22 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
+        public void FileExport_PassesAWriteFailureOnToTheCaller()
+        {
+            string path = Path.Combine(TempFile(""), "missing.LC5");
+
+            Assert.Throws<DirectoryNotFoundException>(() => MakeLeak(new byte[] { 1, 1, 0, 0 }, 4).fileExport(path));
+        }
+
+        [Fact]
+        public void Latitude_JustUnderAWholeDegreeKeepsItsDegree()
+        {
+            var info = new LCData_CorrelationInfo { LATITUDE_BLUE = "N:035.9999999" };
+
+            Assert.Equal("N:035.9999999", info.LATITUDE_BLUE);
+        }
+
+        [Fact]
         public void Data2500_ReadsTheLcdFileAndSavesItAsLC5()
         {
             string header = "FileType=LC2500 correlation1.00\r\nLCType=LC2500\r\nROMVer=Ver2.01\r\nDate=2024/05/06\r\nTime=07:08:09\r\n"

@@ -44,16 +44,15 @@ namespace LC_5000WIN.Tests
         /// <summary>
         /// LC-2500のFFTファイル（CRLF行のテキストヘッダ、[Data]と10バイトの後に2ch分のInt16、1/100dB）
         /// </summary>
-        public static string MakeFFT(string name)
+        public static string MakeFFT(string name, int width = 2500, string comment = "sample", int n = 400)
         {
             string path = Path.Combine(Dir, name);
-            int n = 400;
             var ms = new MemoryStream();
-            byte[] head = Encoding.ASCII.GetBytes("FileType=LC2500 correlation1.00\r\nLCType=LC2500\r\nROMVer=Ver1.23\r\nDate=2026/12/01\r\nTime=10:20:30\r\n" +
-                "FrequencyWidth=2500\r\nSummation=16\r\nSitoNo=S-01\r\nAddress1=Tokyo 1\r\nAddress2=Tokyo 2\r\nComment=\r\nsample[Data]");
+            byte[] head = Encoding.UTF8.GetBytes("FileType=LC2500 correlation1.00\r\nLCType=LC2500\r\nROMVer=Ver1.23\r\nDate=2026/12/01\r\nTime=10:20:30\r\n" +
+                "FrequencyWidth=" + width + "\r\nSummation=16\r\nSitoNo=S-01\r\nAddress1=Tokyo 1\r\nAddress2=Tokyo 2\r\nComment=\r\n" + comment + "[Data]");
             ms.Write(head, 0, head.Length);
             ms.Write(new byte[10], 0, 10);
-            foreach (int peak in new[] { 80, 160 })
+            foreach (int peak in new[] { n / 5, 2 * n / 5 })
             {
                 for (int i = 0; i < n; i++)
                 {
@@ -259,6 +258,15 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
+        public void J5_Lc2500FftWithAMultiByteCommentAndWidth5000KeepsItsSamplesAndPeakFrequency()
+        {
+            var form = Open(MakeFFT("wide.FFT", 5000, "漏水調査", 1200));
+
+            Assert.Equal(-20.62, Find<Chart>(form, "chart_FFT2_2").Series[0].Points[480].YValues[0]);
+            Assert.Equal(2004166, form.fft.fftDataSections[1].fftInfo.Peak_Freq);
+        }
+
+        [Fact]
         public void J6_WhiteNoiseShowsThePairTabWithGraphPipeAndResult()
         {
             var form = Open(MakeWHN5("wn"));
@@ -362,6 +370,22 @@ namespace LC_5000WIN.Tests
             var again = Open(path);
 
             Assert.Equal(-20.62, Find<Chart>(again, "chart_FFT2_2").Series[0].Points[160].YValues[0]);
+        }
+
+        [Theory]
+        [InlineData(".fft5")]
+        [InlineData(".whn5")]
+        public void J9_OverwriteSaveWritesAFileWithALowerCaseExtension(string extension)
+        {
+            string made = extension == ".fft5" ? MakeFFT5("lower", 2) : MakeWHN5("lower"), path = Path.ChangeExtension(made, extension);
+            File.Delete(path);
+            File.Move(made, path);
+            var form = Open(path);
+            File.Delete(path);
+
+            Button(form, 2).PerformClick();
+
+            Assert.True(File.Exists(path));
         }
 
         [Fact]
