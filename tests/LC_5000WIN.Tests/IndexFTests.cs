@@ -204,9 +204,9 @@ namespace LC_5000WIN.Tests
         [InlineData(".LC5", 1)]
         [InlineData(".FFT5", 1)]
         [InlineData(".WHN5", 1)]
-        public void J12_IndexEditedFromTheEditMenuShowsInTheMainWindowAndIsSaved(string kind, int unit)
+        public void IndexEditedFromTheEditMenuShowsInTheMainWindowAndIsSaved(string kind, int unit)
         {
-            string file = kind == ".LC5" ? MakeLC5("j12") : kind == ".FFT5" ? MainFTests.MakeFFT5("j12", 2) : MainFTests.MakeWHN5("j12");
+            string file = kind == ".LC5" ? MakeLC5("indexedit") : kind == ".FFT5" ? MainFTests.MakeFFT5("indexedit", 2) : MainFTests.MakeWHN5("indexedit");
             // ft/インチで編集しても、ファイルにはファイルの単位（m）のまま保存される
             AppSetting.Unit = unit;
             Func<string> saveAsked = null;

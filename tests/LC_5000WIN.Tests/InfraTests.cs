@@ -11,7 +11,7 @@ using static LC_5000WIN.TestEnv;
 namespace LC_5000WIN.Tests
 {
     /// <summary>
-    /// 起動（J1）、ヘルプ・バージョン（J17）と、設定・言語・組み合わせの規則
+    /// 起動、ヘルプ・バージョンと、設定・言語・組み合わせの規則
     /// </summary>
     public class InfraTests
     {
@@ -36,7 +36,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J17_HelpAndVersionDialogsOpenFromHelpMenu()
+        public void HelpAndVersionDialogsOpenFromHelpMenu()
         {
             TestEnv.Init();
             using (MainF mainF = new MainF())

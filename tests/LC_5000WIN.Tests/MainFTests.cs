@@ -195,7 +195,7 @@ namespace LC_5000WIN.Tests
         #endregion
 
         [Fact]
-        public void J1_StartWithoutFileShowsTheEmptyWindowTitledFromTheLanguageFile()
+        public void StartWithoutFileShowsTheEmptyWindowTitledFromTheLanguageFile()
         {
             var form = Open(null);
 
@@ -213,7 +213,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J4_Fft5WithFourChannelsShowsTheOverviewAndOneTabPerChannel()
+        public void Fft5WithFourChannelsShowsTheOverviewAndOneTabPerChannel()
         {
             var form = Open(MakeFFT5("four", 4));
 
@@ -231,7 +231,7 @@ namespace LC_5000WIN.Tests
         [InlineData(1, new[] { "tabPageFFT1" })]
         [InlineData(2, new[] { "tabPageFFTZen2", "tabPageFFT1", "tabPageFFT2" })]
         [InlineData(3, new[] { "tabPageFFTZen3", "tabPageFFT1", "tabPageFFT2", "tabPageFFT4" })]
-        public void J4_Fft5ChannelCountSelectsTheTabs(int channels, string[] tabs)
+        public void Fft5ChannelCountSelectsTheTabs(int channels, string[] tabs)
         {
             var form = Open(MakeFFT5("ch" + channels, channels));
 
@@ -245,7 +245,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J5_Lc2500FftOpensWithTwoChannelsAndNoOverwriteSave()
+        public void Lc2500FftOpensWithTwoChannelsAndNoOverwriteSave()
         {
             var form = Open(MakeFFT("lc2500.FFT"));
 
@@ -258,7 +258,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J5_Lc2500FftWithAMultiByteCommentAndWidth5000KeepsItsSamplesAndPeakFrequency()
+        public void Lc2500FftWithAMultiByteCommentAndWidth5000KeepsItsSamplesAndPeakFrequency()
         {
             var form = Open(MakeFFT("wide.FFT", 5000, "漏水調査", 1200));
 
@@ -267,7 +267,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J6_WhiteNoiseShowsThePairTabWithGraphPipeAndResult()
+        public void WhiteNoiseShowsThePairTabWithGraphPipeAndResult()
         {
             var form = Open(MakeWHN5("wn"));
 
@@ -281,7 +281,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J7_OtherExtensionIsRefusedWithMessage2AndASecondFileOpensASecondWindow()
+        public void OtherExtensionIsRefusedWithMessage2AndASecondFileOpensASecondWindow()
         {
             var empty = Open(null);
             var closed = CloseMessageBoxes();
@@ -302,7 +302,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J8_FftCursorDragShowsTheValuesAndZoomResetAndLogAxisWork()
+        public void FftCursorDragShowsTheValuesAndZoomResetAndLogAxisWork()
         {
             var form = Open(MakeFFT5("graph", 2));
             Tabs(form).SelectedIndex = 1;
@@ -323,7 +323,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J8_WhiteNoiseCursorShowsTheLagAndTheTabStripMouseUpUsesTheLoadedData()
+        public void WhiteNoiseCursorShowsTheLagAndTheTabStripMouseUpUsesTheLoadedData()
         {
             var form = Open(MakeWHN5("cursor"));
             var chart = Find<Chart>(form, "chart_1_2");
@@ -341,7 +341,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J8_YZoomStepsStopAtTheirLimits()
+        public void YZoomStepsStopAtTheirLimits()
         {
             var form = Open(MakeFFT5("steps", 1));
             var axisY = Find<Chart>(form, "chart_FFT1_1").ChartAreas[0].AxisY;
@@ -359,7 +359,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J9_OverwriteSaveWritesAFileThatReopensWithTheSameData()
+        public void OverwriteSaveWritesAFileThatReopensWithTheSameData()
         {
             string path = MakeFFT5("save", 2);
             var form = Open(path);
@@ -375,7 +375,7 @@ namespace LC_5000WIN.Tests
         [Theory]
         [InlineData(".fft5")]
         [InlineData(".whn5")]
-        public void J9_OverwriteSaveWritesAFileWithALowerCaseExtension(string extension)
+        public void OverwriteSaveWritesAFileWithALowerCaseExtension(string extension)
         {
             string made = extension == ".fft5" ? MakeFFT5("lower", 2) : MakeWHN5("lower"), path = Path.ChangeExtension(made, extension);
             File.Delete(path);
@@ -389,7 +389,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J16_CloseDataClosesTheWindowAndTileSharesTheScreen()
+        public void CloseDataClosesTheWindowAndTileSharesTheScreen()
         {
             var first = Open(MakeFFT5("tile1", 1));
             var second = Open(MakeWHN5("tile2"));

@@ -84,7 +84,7 @@ namespace LC_5000WIN.Tests
         #endregion
 
         [Fact]
-        public void J14_DetailPrintFromTheOverviewHandsOneChartTitleAndTableSetPerPairToThePreview()
+        public void DetailPrintFromTheOverviewHandsOneChartTitleAndTableSetPerPairToThePreview()
         {
             var form = Open(IndexFTests.MakeLC5("printdetail"));
 
@@ -164,7 +164,7 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J11_IndexCopyPutsTheGridsAsTabSeparatedTextAndGraphCopyTheChartImage()
+        public void IndexCopyPutsTheGridsAsTabSeparatedTextAndGraphCopyTheChartImage()
         {
             var form = Open(MainFTests.MakeWHN5("printcopy"));
             DataGridView info = Find<DataGridView>(form, "dataGridView_1_2_Info");

@@ -28,12 +28,12 @@ namespace LC_5000WIN.Tests
         }
 
         [Fact]
-        public void J13_SettingsChangedFromTheToolsMenuAreSavedAndTheWindowsReloadInEnglishWithFeet()
+        public void SettingsChangedFromTheToolsMenuAreSavedAndTheWindowsReloadInEnglishWithFeet()
         {
             string question = Message(0);
             string port = null;
             Func<string> asked = null;
-            var main = OpenDialog<SettingF>(MainFTests.MakeWHN5("j13"), "設定ToolStripMenuItem1", f =>
+            var main = OpenDialog<SettingF>(MainFTests.MakeWHN5("settings"), "設定ToolStripMenuItem1", f =>
             {
                 Find<ComboBox>(f, "comboBoxLang_Gnenral_Languge").SelectedItem = "English";
                 Find<RadioButton>(f, "radioButton_General_Unit_Ft").Checked = true;
@@ -62,7 +62,7 @@ namespace LC_5000WIN.Tests
             Assert.DoesNotContain(Language.indexLists[4].IndexName, names);
             Assert.EndsWith("(ft)", Find<DataGridView>(reloaded, "dataGridView_1_2_Pipe").Columns[4].HeaderText);
             // 口径はインチで出る（150.0mm → 5.91）：パイプ欄とCSV出力
-            string csv = Path.Combine(Path.GetTempPath(), "j13.csv");
+            string csv = Path.Combine(Path.GetTempPath(), "settings.csv");
             reloaded.whiteNoise.CSVExport(csv);
             Assert.Equal(new object[] { "5.91", "5.91" }, new object[] { Find<DataGridView>(reloaded, "dataGridView_1_2_Pipe")[2, 0].Value, File.ReadAllLines(csv)[5].Split(',')[1] });
             Assert.Equal(Color.Green, Find<System.Windows.Forms.DataVisualization.Charting.Chart>(reloaded, "chart_1_2").Series[0].Color);
