@@ -1227,9 +1227,11 @@ namespace LC_5000WIN
             double d_MIN = double.Parse(MIN) / 60;
             double d_MSEC = double.Parse(MSEC) / 3600 / 1000;
 
-            // Minutes/60 plus milliseconds/3,600,000 gives a fraction below 1, and the substring
-            // keeps the seven digits after "0.". For example, 30 min and 2999 ms give "5083331".
-            return (System.Math.Min(System.Math.Round((double)(d_MIN + d_MSEC), 7, MidpointRounding.AwayFromZero), 0.9999999)).ToString("F7").Substring(2, 7);
+            // Minutes/60 plus milliseconds/3,600,000 gives the fraction, held at 0.9999999 at most
+            // so that 59 min and a setter-rounded 60000 ms do not read back as "0000000". The
+            // substring keeps the seven digits after "0.". For example, 30 min and 2999 ms give
+            // "5083331".
+            return System.Math.Min(System.Math.Round(d_MIN + d_MSEC, 7, MidpointRounding.AwayFromZero), 0.9999999).ToString("F7").Substring(2, 7);
         }
     }
 
