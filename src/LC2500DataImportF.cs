@@ -2361,7 +2361,7 @@ namespace LC_5000WIN
         /// <summary>
         /// Reads one stored record. For correlation and spectrum types it first fetches the index,
         /// then the data, then parses it and writes the temporary file. Needs the open port.
-        /// Returns false when the port is closed or a wait times out.
+        /// Returns false when the port is closed, a wait times out or the index reply gives no record.
         /// </summary>
         private bool ReadData_1File(string FileNumber)
         {
