@@ -1366,8 +1366,8 @@ namespace LC_5000WIN
             if (pos > 0)
             {
                 // The marker's byte offset is the UTF-8 length of the text before it, so multi-byte
-                // characters there do not shift the position. The extra 16 skips "[Data]" (6 bytes) plus
-                // the 10 bytes that follow it, so the binary samples start at iData.
+                // characters there do not shift the position. The extra 16 skips "[Data]" (6
+                // bytes) plus the 10 bytes that follow it, so the binary samples start at iData.
                 iData = System.Text.Encoding.UTF8.GetByteCount(LCTextData.Substring(0, pos)) + 16;
             }
             else
